@@ -29,6 +29,12 @@ public abstract class FeedException : Exception
 public sealed class UnsupportedSchemaException : FeedException
 {
 	/// <summary>
+	/// Creates the exception for the schema version the manifest declared.
+	/// </summary>
+	/// <param name="schemaVersion">The unsupported schema version.</param>
+	public UnsupportedSchemaException(long schemaVersion) : base($"unsupported release feed schema {schemaVersion}") => SchemaVersion = schemaVersion;
+
+	/// <summary>
 	/// The unsupported schema version from the manifest.
 	/// </summary>
 	public long SchemaVersion { get; }
@@ -39,6 +45,12 @@ public sealed class UnsupportedSchemaException : FeedException
 /// </summary>
 public sealed class UntrustedUrlException : FeedException
 {
+	/// <summary>
+	/// Creates the exception for the artifact URL the manifest offered.
+	/// </summary>
+	/// <param name="url">The rejected URL.</param>
+	public UntrustedUrlException(string url) : base($"untrusted release artifact URL '{url}'") => Url = url;
+
 	/// <summary>
 	/// The rejected artifact URL from the manifest.
 	/// </summary>

@@ -59,7 +59,7 @@ public static partial class DeviceCatalog
                 var transport = video?.Transport
                     ?? (Container(device) == ComputerContainer
                         ? DeviceTransport.BuiltIn
-                        : DeviceTransport.Unknown);
+                        : DeviceTransport.Other);
                 return new DeviceInfo(
                     EndpointId(device.Id), device.Name, container, transport);
             }));
@@ -118,7 +118,7 @@ public static partial class DeviceCatalog
         return instancePath.StartsWith("SWD\\", StringComparison.OrdinalIgnoreCase)
             || instancePath.StartsWith("ROOT\\", StringComparison.OrdinalIgnoreCase)
                 ? DeviceTransport.Virtual
-                : DeviceTransport.Unknown;
+                : DeviceTransport.Other;
     }
 
     private static Guid? Container(DeviceInformation device) =>

@@ -112,7 +112,7 @@ internal static class MediaFoundation
             subtype == PInvoke.MFVideoFormat_UYVY ||
             subtype == PInvoke.MFVideoFormat_NV12)
         {
-            return FrameEncoding.Uncompressed;
+            return FrameEncoding.Native;
         }
 
         if (subtype == PInvoke.MFVideoFormat_MJPG ||

@@ -462,7 +462,7 @@ public static class Player
     /// </summary>
     private static string EncodingName(FrameEncoding encoding) => encoding switch
     {
-        FrameEncoding.Uncompressed => "uncompressed (native)",
+        FrameEncoding.Native => "uncompressed (native)",
         FrameEncoding.Converted => "uncompressed, converted by Windows",
         FrameEncoding.Compressed => "compressed (decoded by Windows)",
         _ => throw new ArgumentOutOfRangeException(nameof(encoding), encoding, "Unhandled encoding"),

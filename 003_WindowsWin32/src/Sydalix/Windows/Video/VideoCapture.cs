@@ -130,8 +130,8 @@ internal sealed unsafe partial class VideoCapture : IDisposable
             if (MediaFoundation.TryGetPair(native.Get(), key) is (var high, var low) and not (0, 0))
                 MediaFoundation.SetPair(attributes, key, high, low);
         reader->SetCurrentMediaType(MF_SOURCE_READER_FIRST_VIDEO_STREAM, null, request.Get());
-        // Anything not reported as Component encoding counts as compressed.
-        return MediaFoundation.Encoding(native.Get()) != FrameEncoding.Component;
+        // Anything not reported as Native encoding counts as compressed.
+        return MediaFoundation.Encoding(subtype) != FrameEncoding.Native;
     }
 
     // The current type's size, its YUY2 or NV12 layout, and its range.
