@@ -11,7 +11,7 @@ internal readonly partial struct HRESULT : IEquatable<HRESULT>
 
     public static implicit operator int(HRESULT value) => value.Value;
 
-    public static explicit operator HRESULT(int value) => new HRESULT(value);
+    public static implicit operator HRESULT(int value) => new HRESULT(value);
 
     public static bool operator ==(HRESULT left, HRESULT right) => left.Value == right.Value;
 

@@ -149,7 +149,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of Initialize_4
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT Initialize(IAudioClient3* pThis, AUDCLNT_SHAREMODE ShareMode, uint StreamFlags, long hnsBufferDuration, long hnsPeriodicity, WAVEFORMATEX* pFormat, [Optional] Guid* AudioSessionGuid)
     {
         try {
@@ -180,7 +180,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetBufferSize_5
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetBufferSize(IAudioClient3* pThis, uint* pNumBufferFrames)
     {
         try {
@@ -201,7 +201,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetStreamLatency_6
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetStreamLatency(IAudioClient3* pThis, long* phnsLatency)
     {
         try {
@@ -222,7 +222,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetCurrentPadding_7
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetCurrentPadding(IAudioClient3* pThis, uint* pNumPaddingFrames)
     {
         try {
@@ -259,7 +259,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of IsFormatSupported_8
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT IsFormatSupported(IAudioClient3* pThis, AUDCLNT_SHAREMODE ShareMode, WAVEFORMATEX* pFormat, [Optional] WAVEFORMATEX** ppClosestMatch)
     {
         try {
@@ -284,7 +284,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetMixFormat_9
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetMixFormat(IAudioClient3* pThis, WAVEFORMATEX** ppDeviceFormat)
     {
         try {
@@ -320,7 +320,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         GetDevicePeriod((long*)null, (long*)null);
     }
     // Implementation of GetDevicePeriod_10
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetDevicePeriod(IAudioClient3* pThis, [Optional] long* phnsDefaultDevicePeriod, [Optional] long* phnsMinimumDevicePeriod)
     {
         try {
@@ -333,7 +333,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of Start_11
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT Start(IAudioClient3* pThis)
     {
         try {
@@ -346,7 +346,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of Stop_12
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT Stop(IAudioClient3* pThis)
     {
         try {
@@ -359,7 +359,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of Reset_13
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT Reset(IAudioClient3* pThis)
     {
         try {
@@ -408,7 +408,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of SetEventHandle_14
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT SetEventHandle(IAudioClient3* pThis, HANDLE eventHandle)
     {
         try {
@@ -434,7 +434,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of GetService_15
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetService(IAudioClient3* pThis, Guid* riid, void** ppv)
     {
         try {
@@ -459,7 +459,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of IsOffloadCapable_16
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT IsOffloadCapable(IAudioClient3* pThis, AUDIO_STREAM_CATEGORY Category, BOOL* pbOffloadCapable)
     {
         try {
@@ -484,7 +484,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of SetClientProperties_17
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT SetClientProperties(IAudioClient3* pThis, AudioClientProperties* pProperties)
     {
         try {
@@ -517,7 +517,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetBufferSizeLimits_18
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetBufferSizeLimits(IAudioClient3* pThis, WAVEFORMATEX* pFormat, BOOL bEventDriven, long* phnsMinBufferDuration, long* phnsMaxBufferDuration)
     {
         try {
@@ -554,7 +554,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetSharedModeEnginePeriod_19
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetSharedModeEnginePeriod(IAudioClient3* pThis, WAVEFORMATEX* pFormat, uint* pDefaultPeriodInFrames, uint* pFundamentalPeriodInFrames, uint* pMinPeriodInFrames, uint* pMaxPeriodInFrames)
     {
         try {
@@ -582,7 +582,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
         }
     }
     // Implementation of GetCurrentSharedModeEnginePeriod_20
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT GetCurrentSharedModeEnginePeriod(IAudioClient3* pThis, WAVEFORMATEX** ppFormat, uint* pCurrentPeriodInFrames)
     {
         try {
@@ -595,7 +595,7 @@ internal unsafe partial struct IAudioClient3 : IVTable<IAudioClient3, IAudioClie
     }
 
     // Implementation of InitializeSharedAudioStream_21
-    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static unsafe HRESULT InitializeSharedAudioStream(IAudioClient3* pThis, uint StreamFlags, uint PeriodInFrames, WAVEFORMATEX* pFormat, [Optional] Guid* AudioSessionGuid)
     {
         try {

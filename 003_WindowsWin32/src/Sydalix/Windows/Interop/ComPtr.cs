@@ -19,8 +19,8 @@ internal unsafe struct ComPtr<T> : IDisposable where T : unmanaged
 
     public readonly bool IsNull => pointer is null;
 
-    /// <summary>The slot an out parameter writes a new reference into.</summary>
-    public readonly T** GetAddressOf() => (T**)Unsafe.AsPointer(ref Unsafe.AsRef(in pointer));
+    /// <summary>The slot an out parameter writes a new reference into: the pointer is this struct's only field.</summary>
+    public readonly T** GetAddressOf() => (T**)Unsafe.AsPointer(ref Unsafe.AsRef(in this));
 
     /// <summary>Releases the reference held, then takes over the one given.</summary>
     public void Reset(T* replacement)

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Windows.Win32;
@@ -27,6 +28,46 @@ internal sealed unsafe class PlayerWindow
     private bool isFullScreen;
 
     public HWND Handle { get; }
+
+    /// <summary>
+    /// Creates the window, still hidden, with a client area of width by height pixels; RunUntilClosed
+    /// shows it. The class is registered by the first window of the process and reused after that.
+    /// </summary>
+    public PlayerWindow(string title, int width, int height)
+    {
+        const int ERROR_CLASS_ALREADY_EXISTS = 1410;
+        const WINDOW_STYLE windowStyle = WINDOW_STYLE.WS_OVERLAPPEDWINDOW;
+        HINSTANCE instance = GetModuleHandle(default);
+        fixed (char* className = ClassName)
+        fixed (char* windowName = title)
+        {
+            var windowClass = new WNDCLASSEXW
+            {
+                cbSize = (uint)sizeof(WNDCLASSEXW),
+                style = WNDCLASS_STYLES.CS_HREDRAW | WNDCLASS_STYLES.CS_VREDRAW,
+                lpfnWndProc = &WindowProcedure,
+                hInstance = instance,
+                hCursor = LoadCursor(default, IDC_ARROW),
+                lpszClassName = className,
+            };
+            // A second window in the same process finds the class already there, which is fine.
+            if (RegisterClassEx(&windowClass) == 0
+                && Marshal.GetLastPInvokeError() is var error and not ERROR_CLASS_ALREADY_EXISTS)
+                throw new Win32Exception(error);
+
+            // Grow the client rectangle by the caption and borders so that the client area, not
+            // the outer frame, is width by height.
+            var frame = new RECT { right = width, bottom = height };
+            if (!AdjustWindowRectEx(&frame, windowStyle, false, default))
+                throw new Win32Exception(Marshal.GetLastPInvokeError());
+
+            Handle = CreateWindowEx(default, className, windowName, windowStyle, CW_USEDEFAULT, CW_USEDEFAULT,
+                frame.right - frame.left, frame.bottom - frame.top, default, default, instance, null);
+            if (Handle.IsNull) throw new Win32Exception(Marshal.GetLastPInvokeError());
+        }
+        // Set only once the window exists: messages sent during creation go to DefWindowProc.
+        current = this;
+    }
 
     public void SetTitle(string title) => PInvoke.SetWindowText(Handle, title);
 

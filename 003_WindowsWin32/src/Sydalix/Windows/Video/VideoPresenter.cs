@@ -216,21 +216,21 @@ internal sealed partial class VideoPresenter : IDisposable
         ID3D11VideoContext1* videoCtx = videoContext.Get();
 
         // Set stream frame format
-        _ = videoCtx->VideoProcessorSetStreamFrameFormat(
+        videoCtx->VideoProcessorSetStreamFrameFormat(
             processor.Get(),
             0,
             D3D11_VIDEO_FRAME_FORMAT.D3D11_VIDEO_FRAME_FORMAT_PROGRESSIVE
         );
 
         // Set input color space from the frame format
-        _ = videoCtx->VideoProcessorSetStreamColorSpace1(
+        videoCtx->VideoProcessorSetStreamColorSpace1(
             processor.Get(),
             0,
             format.ColorSpace
         );
 
         // Set output color space: RGB Full 8: G22 none P.709 (sRGB)
-        _ = videoCtx->VideoProcessorSetOutputColorSpace1(
+        videoCtx->VideoProcessorSetOutputColorSpace1(
             processor.Get(),
             DXGI_COLOR_SPACE_TYPE.DXGI_COLOR_SPACE_RGB_FULL_G22_NONE_P709
         );
@@ -240,7 +240,7 @@ internal sealed partial class VideoPresenter : IDisposable
         // new() leaves R, G and B at zero, so the bars outside the destination rect are opaque
         // black. false means the color is RGB, not YCbCr.
         backgroundColor.Anonymous.RGBA.A = 1.0f;
-        _ = videoCtx->VideoProcessorSetOutputBackgroundColor(
+        videoCtx->VideoProcessorSetOutputBackgroundColor(
             processor.Get(),
             false,
             &backgroundColor
@@ -252,7 +252,7 @@ internal sealed partial class VideoPresenter : IDisposable
             right = (int)windowSize.W,
             bottom = (int)windowSize.H
         };
-        _ = videoCtx->VideoProcessorSetOutputTargetRect(
+        videoCtx->VideoProcessorSetOutputTargetRect(
             processor.Get(),
             true,
             &outputRect
@@ -260,7 +260,7 @@ internal sealed partial class VideoPresenter : IDisposable
 
         // Set stream destination rect (letterbox)
         RECT destRect = Letterbox(format.Width, format.Height, windowSize.W, windowSize.H);
-        _ = videoCtx->VideoProcessorSetStreamDestRect(
+        videoCtx->VideoProcessorSetStreamDestRect(
             processor.Get(),
             0,
             true,
