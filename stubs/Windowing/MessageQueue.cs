@@ -1,0 +1,132 @@
+// Stand-in for a Windows thread message queue (user32, stand-in build only): posted messages in
+// order, the quit flag that PostQuitMessage raises, and the keyboard state that the key messages
+// retrieved so far leave behind for GetKeyState.
+using Windows.Win32.Foundation;
+using Windows.Win32.UI.WindowsAndMessaging;
+
+namespace StandIn;
+
+internal sealed class MessageQueue
+{
+    public const uint WM_QUIT = 0x0012;
+
+    [ThreadStatic]
+    private static MessageQueue? ofThisThread;
+
+    // An object, not a Lock: GetMessage's wait needs Monitor.Wait and Pulse on it.
+    private readonly object gate = new();
+    private readonly LinkedList<(MSG Message, int[]? KeysDown)> posted = [];
+    private bool isQuitPosted;
+    private int exitCode;
+    // Only the queue's own thread reads or writes this, as GetKeyState is about that thread's input.
+    private int[] keysDown = [];
+
+    /// <summary>The calling thread's queue, made on first use as Windows does.</summary>
+    public static MessageQueue OfThisThread => ofThisThread ??= new MessageQueue();
+
+    /// <summary>The calling thread's queue if it has one; GetKeyState asks without making one.</summary>
+    public static MessageQueue? OfThisThreadIfAny => ofThisThread;
+
+    /// <summary>
+    /// Adds a message at the end. KeysDown, given for a key message, is the set of keys held once the
+    /// message is retrieved (the key itself and its modifiers), which GetKeyState then reports.
+    /// </summary>
+    public void Post(HWND window, uint message, WPARAM wParam, LPARAM lParam, int[]? keysDown = null)
+    {
+        var entry = new MSG
+        {
+            hwnd = window,
+            message = message,
+            wParam = wParam,
+            lParam = lParam,
+            time = unchecked((uint)Environment.TickCount),
+        };
+        lock (gate)
+        {
+            posted.AddLast((entry, keysDown));
+            Monitor.PulseAll(gate);
+        }
+    }
+
+    public void PostQuit(int code)
+    {
+        lock (gate)
+        {
+            isQuitPosted = true;
+            exitCode = code;
+            Monitor.PulseAll(gate);
+        }
+    }
+
+    /// <summary>
+    /// Waits for the first posted message that passes the filters (hWnd: that window's only, or -1 for
+    /// thread messages only; min and max: a message range, both 0 for all). WM_QUIT passes any filter
+    /// and comes once no other message is waiting, as in Windows. Returns false for WM_QUIT.
+    /// </summary>
+    public bool Take(HWND window, uint min, uint max, out MSG message)
+    {
+        lock (gate)
+        {
+            while (true)
+            {
+                for (var node = posted.First; node is not null; node = node.Next)
+                {
+                    if (Passes(node.Value.Message, window, min, max))
+                    {
+                        posted.Remove(node);
+                        message = node.Value.Message;
+                        if (node.Value.KeysDown is { } keys)
+                        {
+                            keysDown = keys;
+                        }
+
+                        return true;
+                    }
+                }
+
+                if (isQuitPosted)
+                {
+                    isQuitPosted = false;
+                    message = new MSG
+                    {
+                        message = WM_QUIT,
+                        wParam = new WPARAM((nuint)exitCode),
+                        time = unchecked((uint)Environment.TickCount),
+                    };
+                    return false;
+                }
+
+                Monitor.Wait(gate);
+            }
+        }
+    }
+
+    /// <summary>Whether a virtual key was held when the last key message was retrieved.</summary>
+    public bool IsKeyDown(int virtualKey) => Array.IndexOf(keysDown, virtualKey) >= 0;
+
+    /// <summary>Drops the messages still queued for a destroyed window.</summary>
+    public void Forget(HWND window)
+    {
+        lock (gate)
+        {
+            for (var node = posted.First; node is not null;)
+            {
+                var next = node.Next;
+                if (node.Value.Message.hwnd == window)
+                {
+                    posted.Remove(node);
+                }
+
+                node = next;
+            }
+        }
+    }
+
+    private static bool Passes(in MSG message, HWND window, uint min, uint max)
+    {
+        var isForWindow = window.IsNull
+            || (window.Value == -1 ? message.hwnd.IsNull : message.hwnd == window);
+        var isInRange = (min == 0 && max == 0) || (message.message >= min && message.message <= max);
+        return isForWindow && isInRange;
+    }
+}
