@@ -11,26 +11,18 @@ using Windows.Win32.Media.Audio;
 namespace StandIn;
 
 /// <summary>
-/// An initialized stream's endpoint buffer and clock. Times are Clock.Now100ns values; callers
-/// hold Gate, since the program's pump thread and its Dispose both reach the stream.
+/// An initialized stream's endpoint buffer and clock. Times are Clock.Now100ns values. The program
+/// starts a stream once and stops it only to release it.
 /// </summary>
-internal abstract unsafe class AudioStream(int rate, int blockAlign, uint bufferFrames)
+internal abstract class AudioStream(int rate, uint bufferFrames)
 {
-    public Lock Gate { get; } = new();
-
     public int Rate { get; } = rate;
-
-    public int BlockAlign { get; } = blockAlign;
 
     public uint BufferFrames { get; } = bufferFrames;
 
     public bool IsRunning { get; private set; }
 
-    /// <summary>When the current run started.</summary>
     protected long RunStart { get; private set; }
-
-    /// <summary>Frames unread (capture) or not yet played (render).</summary>
-    public abstract uint Padding(long now);
 
     public void Start(long now)
     {
@@ -38,22 +30,10 @@ internal abstract unsafe class AudioStream(int rate, int blockAlign, uint buffer
         IsRunning = true;
     }
 
-    public void Stop(long now)
-    {
-        // Everything due up to now still happens before the clock stops.
-        Advance(now);
-        Ended();
-        IsRunning = false;
-    }
+    public void Stop() => IsRunning = false;
 
     /// <summary>Frees the native buffer; runs when the audio client goes.</summary>
     public abstract void Free();
-
-    /// <summary>Brings the stream up to now: packets captured, frames played.</summary>
-    protected abstract void Advance(long now);
-
-    /// <summary>Closes the current run; the device position carries on into the next.</summary>
-    protected abstract void Ended();
 }
 
 /// <summary>
@@ -71,36 +51,17 @@ internal sealed unsafe class CaptureStream : AudioStream
     private readonly Queue<Packet> packets = new();
 
     // Silence is all zeros in float, so one zeroed block serves every packet.
-    private byte* silence;
+    private readonly byte* silence;
 
-    // Device position, in frames, of the current run's first packet, and the packets of this run
-    // made so far (lost ones included).
-    private ulong runPosition;
-    private long runPackets;
-    private bool isHeld;
+    // The packets made so far, lost ones included.
+    private long made;
     private bool lostSome;
 
     public CaptureStream(int rate, int blockAlign, uint bufferFrames)
-        : base(rate, blockAlign, bufferFrames) =>
+        : base(rate, bufferFrames) =>
         silence = (byte*)NativeMemory.AllocZeroed((nuint)((rate / 100 + 1) * blockAlign));
 
-    public override uint Padding(long now)
-    {
-        Advance(now);
-        var frames = 0u;
-        foreach (var packet in packets)
-        {
-            frames += packet.Frames;
-        }
-
-        return frames;
-    }
-
-    public override void Free()
-    {
-        NativeMemory.Free(silence);
-        silence = null;
-    }
+    public override void Free() => NativeMemory.Free(silence);
 
     /// <summary>The next packet's frames, or 0 when none is due yet.</summary>
     public uint NextPacketFrames(long now)
@@ -109,101 +70,49 @@ internal sealed unsafe class CaptureStream : AudioStream
         return packets.TryPeek(out var packet) ? packet.Frames : 0;
     }
 
-    public HRESULT GetBuffer(long now, byte** data, uint* frames, uint* flags, ulong* devicePosition, ulong* qpcPosition)
+    /// <summary>The next packet, which the program asks for only after NextPacketFrames found one.</summary>
+    public void GetBuffer(byte** data, uint* frames, uint* flags, ulong* devicePosition, ulong* qpcPosition)
     {
-        if (isHeld)
-        {
-            return AudioResults.AUDCLNT_E_OUT_OF_ORDER;
-        }
-
-        Advance(now);
-        if (!packets.TryPeek(out var packet))
-        {
-            *data = null;
-            *frames = 0;
-            *flags = 0;
-            return AudioResults.AUDCLNT_S_BUFFER_EMPTY;
-        }
-
-        isHeld = true;
+        var packet = packets.Peek();
         *data = silence;
         *frames = packet.Frames;
         *flags = lostSome ? Discontinuity : 0;
-        if (devicePosition is not null)
-        {
-            *devicePosition = packet.Position;
-        }
-
-        if (qpcPosition is not null)
-        {
-            *qpcPosition = (ulong)packet.CapturedAt;
-        }
-
-        return HRESULT.S_OK;
+        *devicePosition = packet.Position;
+        *qpcPosition = (ulong)packet.CapturedAt;
     }
 
-    /// <summary>0 keeps the packet for the next GetBuffer; its whole frame count frees it.</summary>
-    public HRESULT ReleaseBuffer(uint frames)
+    /// <summary>Frees the packet GetBuffer handed out; the program releases it whole.</summary>
+    public void ReleaseBuffer()
     {
-        if (!isHeld)
-        {
-            return AudioResults.AUDCLNT_E_OUT_OF_ORDER;
-        }
-
-        var packet = packets.Peek();
-        if (frames != 0 && frames != packet.Frames)
-        {
-            return AudioResults.AUDCLNT_E_INVALID_SIZE;
-        }
-
-        isHeld = false;
-        if (frames != 0)
-        {
-            packets.Dequeue();
-            lostSome = false;
-        }
-
-        return HRESULT.S_OK;
+        packets.Dequeue();
+        lostSome = false;
     }
 
-    protected override void Advance(long now)
+    private void Advance(long now)
     {
-        if (!IsRunning)
-        {
-            return;
-        }
-
         var due = (now - RunStart) / PacketDuration;
         // After a long stall only the last second is made at all.
-        if (due - runPackets > MaximumPackets)
+        if (due - made > MaximumPackets)
         {
-            runPackets = due - MaximumPackets;
+            made = due - MaximumPackets;
             lostSome = true;
         }
 
-        for (; runPackets < due; runPackets++)
+        for (; made < due; made++)
         {
-            var start = FramesBefore(runPackets);
-            var end = FramesBefore(runPackets + 1);
+            var start = FramesBefore(made);
             // A packet is captured when its last frame is: at the end of its 10 ms.
-            packets.Enqueue(new Packet(runPosition + start, (uint)(end - start), RunStart + (runPackets + 1) * PacketDuration));
+            packets.Enqueue(new Packet(start, (uint)(FramesBefore(made + 1) - start), RunStart + (made + 1) * PacketDuration));
         }
 
-        // The packet the caller holds stays; the cap is kept again once it is released.
-        while (packets.Count > MaximumPackets && !isHeld)
+        while (packets.Count > MaximumPackets)
         {
             packets.Dequeue();
             lostSome = true;
         }
     }
 
-    protected override void Ended()
-    {
-        runPosition += FramesBefore(runPackets);
-        runPackets = 0;
-    }
-
-    /// <summary>The frames a run has captured before its packet-th packet, so uneven rates come out exact.</summary>
+    /// <summary>The frames captured before the packet-th packet, so uneven rates come out exact.</summary>
     private ulong FramesBefore(long packet) => (ulong)(packet * Rate / 100);
 
     private readonly record struct Packet(ulong Position, uint Frames, long CapturedAt);
@@ -213,85 +122,42 @@ internal sealed unsafe class CaptureStream : AudioStream
 /// An output's stream: written frames wait in the endpoint buffer (the padding) and, from
 /// Start, the output plays them at its rate. Once the buffer runs dry it plays silence.
 /// </summary>
-internal sealed unsafe class RenderStream : AudioStream
+internal sealed unsafe class RenderStream(int rate, int blockAlign, uint bufferFrames) : AudioStream(rate, bufferFrames)
 {
-    private byte* buffer;
+    // The written frames are never played back, so one block serves every request.
+    private readonly byte* buffer = (byte*)NativeMemory.AllocZeroed((nuint)(bufferFrames * (ulong)blockAlign));
     private uint padding;
-
-    // Frames the output has played in all runs before the current one, and in all so far.
-    private ulong positionAtRunStart;
     private ulong played;
 
-    // Frames handed out by GetBuffer and not yet released; -1 when none are.
-    private long requested = -1;
-
-    public RenderStream(int rate, int blockAlign, uint bufferFrames)
-        : base(rate, blockAlign, bufferFrames) =>
-        buffer = (byte*)NativeMemory.AllocZeroed((nuint)(bufferFrames * (ulong)blockAlign));
-
-    public override uint Padding(long now)
+    public uint Padding(long now)
     {
         Advance(now);
         return padding;
     }
 
-    public override void Free()
-    {
-        NativeMemory.Free(buffer);
-        buffer = null;
-    }
+    public override void Free() => NativeMemory.Free(buffer);
 
-    public HRESULT GetBuffer(long now, uint frames, byte** data)
+    public byte* GetBuffer(long now)
     {
-        if (requested >= 0)
-        {
-            return AudioResults.AUDCLNT_E_OUT_OF_ORDER;
-        }
-
         Advance(now);
-        if (frames > BufferFrames - padding)
-        {
-            *data = null;
-            return AudioResults.AUDCLNT_E_BUFFER_TOO_LARGE;
-        }
-
-        // The written frames are never played back, so one block serves every request.
-        requested = frames;
-        *data = buffer;
-        return HRESULT.S_OK;
+        return buffer;
     }
 
-    public HRESULT ReleaseBuffer(uint frames)
+    public void ReleaseBuffer(uint frames) => padding += frames;
+
+    private void Advance(long now)
     {
-        if (requested < 0)
-        {
-            return AudioResults.AUDCLNT_E_OUT_OF_ORDER;
-        }
-
-        if (frames > requested)
-        {
-            return AudioResults.AUDCLNT_E_INVALID_SIZE;
-        }
-
-        requested = -1;
-        padding += frames;
-        return HRESULT.S_OK;
-    }
-
-    protected override void Advance(long now)
-    {
+        // Before Start the program fills the buffer, and nothing plays yet.
         if (!IsRunning)
         {
             return;
         }
 
-        var position = positionAtRunStart + (ulong)((now - RunStart) * (Int128)Rate / 10_000_000);
+        var position = (ulong)((now - RunStart) * (Int128)Rate / 10_000_000);
         var step = position - played;
         played = position;
         padding = step >= padding ? 0 : padding - (uint)step;
     }
-
-    protected override void Ended() => positionAtRunStart = played;
 }
 
 /// <summary>IAudioClient.GetService's IAudioCaptureClient; keeps its audio client alive.</summary>
@@ -324,42 +190,21 @@ internal sealed unsafe class AudioCaptureClient : ComObject
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetBuffer(IAudioCaptureClient* self, byte** data, uint* frames, uint* flags, ulong* devicePosition, ulong* qpcPosition)
     {
-        if (data is null || frames is null || flags is null)
-        {
-            return E_POINTER;
-        }
-
-        var stream = Of<AudioCaptureClient>(self).stream;
-        lock (stream.Gate)
-        {
-            return stream.GetBuffer(Clock.Now100ns(), data, frames, flags, devicePosition, qpcPosition);
-        }
+        Of<AudioCaptureClient>(self).stream.GetBuffer(data, frames, flags, devicePosition, qpcPosition);
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT ReleaseBuffer(IAudioCaptureClient* self, uint frames)
     {
-        var stream = Of<AudioCaptureClient>(self).stream;
-        lock (stream.Gate)
-        {
-            return stream.ReleaseBuffer(frames);
-        }
+        Of<AudioCaptureClient>(self).stream.ReleaseBuffer();
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetNextPacketSize(IAudioCaptureClient* self, uint* frames)
     {
-        if (frames is null)
-        {
-            return E_POINTER;
-        }
-
-        var stream = Of<AudioCaptureClient>(self).stream;
-        lock (stream.Gate)
-        {
-            *frames = stream.NextPacketFrames(Clock.Now100ns());
-        }
-
+        *frames = Of<AudioCaptureClient>(self).stream.NextPacketFrames(Clock.Now100ns());
         return HRESULT.S_OK;
     }
 }
@@ -390,29 +235,18 @@ internal sealed unsafe class AudioRenderClient : ComObject
         return table;
     }
 
+    // The program asks for exactly the free frames GetCurrentPadding left.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetBuffer(IAudioRenderClient* self, uint frames, byte** data)
     {
-        if (data is null)
-        {
-            return E_POINTER;
-        }
-
-        var stream = Of<AudioRenderClient>(self).stream;
-        lock (stream.Gate)
-        {
-            return stream.GetBuffer(Clock.Now100ns(), frames, data);
-        }
+        *data = Of<AudioRenderClient>(self).stream.GetBuffer(Clock.Now100ns());
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT ReleaseBuffer(IAudioRenderClient* self, uint frames, uint flags)
     {
-        // AUDCLNT_BUFFERFLAGS_SILENT needs nothing more: nothing here is heard anyway.
-        var stream = Of<AudioRenderClient>(self).stream;
-        lock (stream.Gate)
-        {
-            return stream.ReleaseBuffer(frames);
-        }
+        Of<AudioRenderClient>(self).stream.ReleaseBuffer(frames);
+        return HRESULT.S_OK;
     }
 }

@@ -25,15 +25,11 @@ internal sealed record AudioEndpoint(string Name, string EnumeratorName, int Rat
         new(output.Name, output.Bluetooth ? "BTHENUM" : "HDAUDIO", output.Rate, output.Channels, (long)Math.Round(output.LatencyMilliseconds * 10_000), IsCapture: false);
 }
 
-/// <summary>CLSID_MMDeviceEnumerator's object: finds endpoints by id or by default role.</summary>
+/// <summary>CLSID_MMDeviceEnumerator's object: finds an input by id and the default output.</summary>
 internal sealed unsafe class MMDeviceEnumerator : ComObject
 {
     // HRESULT_FROM_WIN32(ERROR_NOT_FOUND).
-    internal static readonly HRESULT E_NOTFOUND = (HRESULT)unchecked((int)0x80070490);
-
-    // EDataFlow's values; the bindings list only eRender.
-    private const int Render = 0;
-    private const int Capture = 1;
+    private static readonly HRESULT E_NOTFOUND = (HRESULT)unchecked((int)0x80070490);
 
     private static readonly IMMDeviceEnumerator.Vtbl* Table = Build();
 
@@ -47,86 +43,36 @@ internal sealed unsafe class MMDeviceEnumerator : ComObject
         return table;
     }
 
+    // The program asks only for the default output.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetDefaultAudioEndpoint(IMMDeviceEnumerator* self, EDataFlow dataFlow, ERole role, IMMDevice** endpoint)
     {
-        if (endpoint is null)
-        {
-            return E_POINTER;
-        }
-
-        *endpoint = null;
-        // eConsole, eMultimedia and eCommunications all name the one default of each flow here.
-        if ((uint)role > 2)
-        {
-            return E_INVALIDARG;
-        }
-
-        try
-        {
-            var devices = DeviceFile.Current;
-            switch ((int)dataFlow)
-            {
-                case Render:
-                    *endpoint = new MMDevice(AudioEndpoint.Output(devices.DefaultOutput)).Pointer<IMMDevice>();
-                    return HRESULT.S_OK;
-
-                case Capture:
-                    var input = devices.Inputs.FirstOrDefault(input => input.Enabled);
-                    if (input is null)
-                    {
-                        return E_NOTFOUND;
-                    }
-
-                    *endpoint = new MMDevice(AudioEndpoint.Input(input)).Pointer<IMMDevice>();
-                    return HRESULT.S_OK;
-
-                default:
-                    return E_INVALIDARG;
-            }
-        }
-        catch (Exception exception)
-        {
-            return (HRESULT)exception.HResult;
-        }
+        *endpoint = new MMDevice(AudioEndpoint.Output(DeviceFile.Current.DefaultOutput)).Pointer<IMMDevice>();
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetDevice(IMMDeviceEnumerator* self, PCWSTR id, IMMDevice** device)
     {
-        if (device is null || id.Value is null)
+        // Endpoint ids are matched as Windows matches them, ignoring case. A disabled input
+        // is not offered.
+        var wanted = new string(id.Value);
+        var input = DeviceFile.Current.Inputs.FirstOrDefault(input =>
+            input.Enabled && string.Equals(input.Id, wanted, StringComparison.OrdinalIgnoreCase));
+        if (input is null)
         {
-            return E_POINTER;
+            *device = null;
+            return E_NOTFOUND;
         }
 
-        *device = null;
-        try
-        {
-            // Endpoint ids are matched as Windows matches them, ignoring case. A disabled input
-            // is not offered.
-            var wanted = new string(id.Value);
-            var input = DeviceFile.Current.Inputs.FirstOrDefault(input =>
-                input.Enabled && string.Equals(input.Id, wanted, StringComparison.OrdinalIgnoreCase));
-            if (input is null)
-            {
-                return E_NOTFOUND;
-            }
-
-            *device = new MMDevice(AudioEndpoint.Input(input)).Pointer<IMMDevice>();
-            return HRESULT.S_OK;
-        }
-        catch (Exception exception)
-        {
-            return (HRESULT)exception.HResult;
-        }
+        *device = new MMDevice(AudioEndpoint.Input(input)).Pointer<IMMDevice>();
+        return HRESULT.S_OK;
     }
 }
 
 /// <summary>One endpoint: activates its audio client and opens its property store.</summary>
 internal sealed unsafe class MMDevice : ComObject
 {
-    private static readonly HRESULT E_ACCESSDENIED = (HRESULT)unchecked((int)0x80070005);
-
     private static readonly IMMDevice.Vtbl* Table = Build();
 
     public MMDevice(AudioEndpoint endpoint)
@@ -145,56 +91,19 @@ internal sealed unsafe class MMDevice : ComObject
         return table;
     }
 
+    // The program activates only IAudioClient.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT Activate(IMMDevice* self, Guid* iid, CLSCTX context, PROPVARIANT* parameters, void** activated)
     {
-        if (iid is null || activated is null)
-        {
-            return E_POINTER;
-        }
-
-        *activated = null;
-        // Only IAudioClient's slots are served, so its later versions are not offered.
-        if (*iid != IAudioClient.IID_Guid)
-        {
-            return HRESULT.E_NOINTERFACE;
-        }
-
-        try
-        {
-            *activated = new AudioClient(Of<MMDevice>(self).Endpoint).Pointer<IAudioClient>();
-            return HRESULT.S_OK;
-        }
-        catch (Exception exception)
-        {
-            return (HRESULT)exception.HResult;
-        }
+        *activated = new AudioClient(Of<MMDevice>(self).Endpoint).Pointer<IAudioClient>();
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT OpenPropertyStore(IMMDevice* self, STGM access, IPropertyStore** store)
     {
-        if (store is null)
-        {
-            return E_POINTER;
-        }
-
-        *store = null;
-        // Writing an endpoint's properties takes an administrator; the program is not one.
-        if (access != STGM.STGM_READ)
-        {
-            return E_ACCESSDENIED;
-        }
-
-        try
-        {
-            *store = new EndpointPropertyStore(Of<MMDevice>(self).Endpoint).Pointer<IPropertyStore>();
-            return HRESULT.S_OK;
-        }
-        catch (Exception exception)
-        {
-            return (HRESULT)exception.HResult;
-        }
+        *store = new EndpointPropertyStore(Of<MMDevice>(self).Endpoint).Pointer<IPropertyStore>();
+        return HRESULT.S_OK;
     }
 }
 
@@ -218,38 +127,16 @@ internal sealed unsafe class EndpointPropertyStore : ComObject
         return table;
     }
 
-    private string? Value(PROPERTYKEY key) =>
-        Same(key, PInvoke.PKEY_Device_FriendlyName) ? endpoint.Name
-        : Same(key, PInvoke.PKEY_Device_EnumeratorName) ? endpoint.EnumeratorName
-        : null;
-
-    private static bool Same(PROPERTYKEY left, PROPERTYKEY right) => left.fmtid == right.fmtid && left.pid == right.pid;
-
+    // The program asks only these two keys, which share their fmtid.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetValue(IPropertyStore* self, PROPERTYKEY* key, PROPVARIANT* value)
     {
-        if (key is null || value is null)
-        {
-            return E_POINTER;
-        }
-
-        // A key the store lacks still succeeds, with VT_EMPTY.
-        *value = default;
-        try
-        {
-            if (Of<EndpointPropertyStore>(self).Value(*key) is { } text)
-            {
-                // The caller owns the string and frees it with PropVariantClear.
-                ref var tagged = ref value->Anonymous.Anonymous;
-                tagged.Anonymous.pwszVal = (char*)Marshal.StringToCoTaskMemUni(text);
-                tagged.vt = VARENUM.VT_LPWSTR;
-            }
-
-            return HRESULT.S_OK;
-        }
-        catch (Exception exception)
-        {
-            return (HRESULT)exception.HResult;
-        }
+        var endpoint = Of<EndpointPropertyStore>(self).endpoint;
+        var text = key->pid == PInvoke.PKEY_Device_FriendlyName.pid ? endpoint.Name : endpoint.EnumeratorName;
+        // The caller owns the string and frees it with PropVariantClear.
+        ref var tagged = ref value->Anonymous.Anonymous;
+        tagged.Anonymous.pwszVal = (char*)Marshal.StringToCoTaskMemUni(text);
+        tagged.vt = VARENUM.VT_LPWSTR;
+        return HRESULT.S_OK;
     }
 }

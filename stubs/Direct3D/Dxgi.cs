@@ -1,7 +1,6 @@
 // Stand-in for dxgi.dll's CreateDXGIFactory2 and kernel32's WaitForSingleObjectEx (stand-in build
 // only): the factory is SwapChain.cs's, and the only waitable objects are the stand-in's own
 // (Waitable.cs), such as a swap chain's frame-latency waitable object.
-using System.Runtime.InteropServices;
 using StandIn;
 using Windows.Win32.Foundation;
 using Windows.Win32.Graphics.Dxgi;
@@ -13,16 +12,6 @@ internal static unsafe partial class PInvoke
 {
     internal static partial HRESULT CreateDXGIFactory2(DXGI_CREATE_FACTORY_FLAGS Flags, Guid* riid, void** ppFactory)
     {
-        if (riid is null || ppFactory is null)
-        {
-            return ComObject.E_POINTER;
-        }
-
-        if ((Flags & ~DXGI_CREATE_FACTORY_FLAGS.DXGI_CREATE_FACTORY_DEBUG) != 0)
-        {
-            return ComObject.E_INVALIDARG;
-        }
-
         // The factory's interface is chosen by riid, as QueryInterface chooses; the object's own
         // first reference is dropped, so it lives on the one handed out, or dies on a refusal.
         var factory = new Factory();
@@ -37,11 +26,9 @@ internal static unsafe partial class PInvoke
         const uint WaitObject0 = 0;
         const uint WaitTimeout = 0x102;
         const uint WaitFailed = 0xFFFFFFFF;
-        const int ErrorInvalidHandle = 6;
 
         if (Waitable.Find(hHandle) is not { } waitable)
         {
-            Marshal.SetLastPInvokeError(ErrorInvalidHandle);
             return (WAIT_EVENT)WaitFailed;
         }
 

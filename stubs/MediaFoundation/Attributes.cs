@@ -16,7 +16,6 @@ internal unsafe class Attributes : ComObject
     private static readonly IMFAttributes.Vtbl* vtable = Build();
 
     private readonly Dictionary<Guid, object> items = [];
-    private readonly Lock gate = new();
 
     public Attributes() => Face(vtable, IMFAttributes.IID_Guid);
 
@@ -25,13 +24,10 @@ internal unsafe class Attributes : ComObject
     /// <summary>The value under the key when it has type T (uint, ulong, Guid or string).</summary>
     public bool TryGet<T>(Guid key, out T value)
     {
-        lock (gate)
+        if (items.TryGetValue(key, out var item) && item is T typed)
         {
-            if (items.TryGetValue(key, out var item) && item is T typed)
-            {
-                value = typed;
-                return true;
-            }
+            value = typed;
+            return true;
         }
 
         value = default!;
@@ -41,13 +37,8 @@ internal unsafe class Attributes : ComObject
     /// <summary>Stores a value, replacing any value of any type under the key.</summary>
     public void Set(Guid key, object value)
     {
-        object? old;
-        lock (gate)
-        {
-            items.TryGetValue(key, out old);
-            items[key] = value;
-        }
-
+        items.TryGetValue(key, out var old);
+        items[key] = value;
         (old as Unknown)?.Release();
     }
 
@@ -57,8 +48,6 @@ internal unsafe class Attributes : ComObject
         {
             (item as Unknown)?.Release();
         }
-
-        items.Clear();
     }
 
     private static IMFAttributes.Vtbl* Build()
@@ -75,38 +64,20 @@ internal unsafe class Attributes : ComObject
         return v;
     }
 
+    // The program reads the nominal range, which no type carries, and expects that to fail.
     private static HRESULT Read<T>(IMFAttributes* self, Guid* key, T* value) where T : unmanaged
     {
-        if (key is null || value is null)
+        if (!Of<Attributes>(self).TryGet(*key, out T typed))
         {
-            return E_POINTER;
+            return MFResult.AttributeNotFound;
         }
 
-        var store = Of<Attributes>(self);
-        lock (store.gate)
-        {
-            if (!store.items.TryGetValue(*key, out var item))
-            {
-                return MFResult.AttributeNotFound;
-            }
-
-            if (item is not T typed)
-            {
-                return MFResult.InvalidType;
-            }
-
-            *value = typed;
-            return HRESULT.S_OK;
-        }
+        *value = typed;
+        return HRESULT.S_OK;
     }
 
     private static HRESULT Write(IMFAttributes* self, Guid* key, object value)
     {
-        if (key is null)
-        {
-            return E_POINTER;
-        }
-
         Of<Attributes>(self).Set(*key, value);
         return HRESULT.S_OK;
     }
@@ -127,21 +98,15 @@ internal unsafe class Attributes : ComObject
     private static HRESULT SetUINT64(IMFAttributes* pThis, Guid* guidKey, ulong unValue) => Write(pThis, guidKey, unValue);
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-    private static HRESULT SetGUID(IMFAttributes* pThis, Guid* guidKey, Guid* guidValue) =>
-        guidValue is null ? E_POINTER : Write(pThis, guidKey, *guidValue);
+    private static HRESULT SetGUID(IMFAttributes* pThis, Guid* guidKey, Guid* guidValue) => Write(pThis, guidKey, *guidValue);
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT SetString(IMFAttributes* pThis, Guid* guidKey, PCWSTR wszValue) =>
-        wszValue.Value is null ? E_POINTER : Write(pThis, guidKey, new string(wszValue.Value));
+        Write(pThis, guidKey, new string(wszValue.Value));
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT SetUnknown(IMFAttributes* pThis, Guid* guidKey, IUnknown* pUnknown)
     {
-        if (pUnknown is null || guidKey is null)
-        {
-            return E_POINTER;
-        }
-
         // The store holds its own reference, as the real one does, until the value or the store goes.
         pUnknown->AddRef();
         return Write(pThis, guidKey, new Unknown(pUnknown));

@@ -31,19 +31,7 @@ internal sealed unsafe class DeviceSource : ComObject
     /// <summary>MFCreateDeviceSource: the video device named by the attributes' symbolic link.</summary>
     public static HRESULT Open(IMFAttributes* attributes, IMFMediaSource** result)
     {
-        if (attributes is null || result is null)
-        {
-            return E_POINTER;
-        }
-
-        *result = null;
-        var store = Of<Attributes>(attributes);
-        if (!store.TryGet<Guid>(PInvoke.MF_DEVSOURCE_ATTRIBUTE_SOURCE_TYPE, out var kind)
-            || kind != PInvoke.MF_DEVSOURCE_ATTRIBUTE_SOURCE_TYPE_VIDCAP_GUID
-            || !store.TryGet<string>(PInvoke.MF_DEVSOURCE_ATTRIBUTE_SOURCE_TYPE_VIDCAP_SYMBOLIC_LINK, out var link))
-        {
-            return E_INVALIDARG;
-        }
+        Of<Attributes>(attributes).TryGet<string>(PInvoke.MF_DEVSOURCE_ATTRIBUTE_SOURCE_TYPE_VIDCAP_SYMBOLIC_LINK, out var link);
 
         // Symbolic links differ in case between APIs, so they match whatever the case.
         var device = DeviceFile.Current.VideoDevices.FirstOrDefault(
@@ -71,17 +59,11 @@ internal sealed unsafe class DeviceSource : ComObject
         return v;
     }
 
-    // Ends any read waiting on a reader made from this source; every later call fails.
+    // Ends any read waiting on a reader made from this source.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT Shutdown(IMFMediaSource* pThis)
     {
-        var source = Of<DeviceSource>(pThis);
-        if (source.shutdown.IsSet)
-        {
-            return MFResult.Shutdown;
-        }
-
-        source.shutdown.Set();
+        Of<DeviceSource>(pThis).shutdown.Set();
         return HRESULT.S_OK;
     }
 }

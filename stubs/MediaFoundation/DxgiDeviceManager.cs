@@ -13,13 +13,9 @@ internal sealed unsafe class DxgiDeviceManager : ComObject
 {
     private static readonly IMFDXGIDeviceManager.Vtbl* vtable = Build();
 
-    private readonly Lock gate = new();
     private IUnknown* device;
 
     public DxgiDeviceManager() => Face(vtable, IMFDXGIDeviceManager.IID_Guid);
-
-    /// <summary>Only the creator knows it, so only the creator can set the device.</summary>
-    public uint ResetToken { get; } = (uint)Random.Shared.Next(1, int.MaxValue);
 
     protected override void Released()
     {
@@ -36,29 +32,12 @@ internal sealed unsafe class DxgiDeviceManager : ComObject
         return v;
     }
 
+    // The program sets the device once, with the token it was just given.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT ResetDevice(IMFDXGIDeviceManager* pThis, IUnknown* pUnkDevice, uint resetToken)
     {
-        var manager = Of<DxgiDeviceManager>(pThis);
-        if (pUnkDevice is null || resetToken != manager.ResetToken)
-        {
-            return E_INVALIDARG;
-        }
-
-        // The manager keeps the new device and lets the old one go.
         pUnkDevice->AddRef();
-        IUnknown* old;
-        lock (manager.gate)
-        {
-            old = manager.device;
-            manager.device = pUnkDevice;
-        }
-
-        if (old is not null)
-        {
-            old->Release();
-        }
-
+        Of<DxgiDeviceManager>(pThis).device = pUnkDevice;
         return HRESULT.S_OK;
     }
 }

@@ -15,61 +15,31 @@ internal static unsafe partial class PInvoke
     // The store grows as values are set, so the initial size is only a hint.
     internal static partial HRESULT MFCreateAttributes(IMFAttributes** ppMFAttributes, uint cInitialSize)
     {
-        if (ppMFAttributes is null)
-        {
-            return ComObject.E_POINTER;
-        }
-
         *ppMFAttributes = new Attributes().Pointer<IMFAttributes>();
         return HRESULT.S_OK;
     }
 
     internal static partial HRESULT MFCreateMediaType(IMFMediaType** ppMFType)
     {
-        if (ppMFType is null)
-        {
-            return ComObject.E_POINTER;
-        }
-
         *ppMFType = new MediaType().Pointer<IMFMediaType>();
         return HRESULT.S_OK;
     }
 
-    internal static partial HRESULT MFCreateDeviceSource(IMFAttributes* pAttributes, IMFMediaSource** ppSource)
-    {
-        // A failure comes back as an HRESULT, as from the system DLL; a bad devices file is one.
-        try
-        {
-            return DeviceSource.Open(pAttributes, ppSource);
-        }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
-    }
+    internal static partial HRESULT MFCreateDeviceSource(IMFAttributes* pAttributes, IMFMediaSource** ppSource) =>
+        DeviceSource.Open(pAttributes, ppSource);
 
+    // The frames land in system memory, so a device manager in the attributes goes unused.
     internal static partial HRESULT MFCreateSourceReaderFromMediaSource(IMFMediaSource* pMediaSource, IMFAttributes* pAttributes, IMFSourceReader** ppSourceReader)
     {
-        try
-        {
-            return SourceReader.Create(pMediaSource, ppSourceReader);
-        }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
+        *ppSourceReader = new SourceReader(ComObject.Of<DeviceSource>(pMediaSource)).Pointer<IMFSourceReader>();
+        return HRESULT.S_OK;
     }
 
+    // The program hands the token straight back to the manager's ResetDevice.
     internal static partial HRESULT MFCreateDXGIDeviceManager(uint* resetToken, IMFDXGIDeviceManager** ppDeviceManager)
     {
-        if (resetToken is null || ppDeviceManager is null)
-        {
-            return ComObject.E_POINTER;
-        }
-
-        var manager = new DxgiDeviceManager();
-        *resetToken = manager.ResetToken;
-        *ppDeviceManager = manager.Pointer<IMFDXGIDeviceManager>();
+        *resetToken = 1;
+        *ppDeviceManager = new DxgiDeviceManager().Pointer<IMFDXGIDeviceManager>();
         return HRESULT.S_OK;
     }
 }

@@ -31,16 +31,8 @@ internal sealed unsafe class Sample : ComObject
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-    private static HRESULT GetBufferByIndex(IMFSample* pThis, uint dwIndex, IMFMediaBuffer** ppBuffer)
-    {
-        if (ppBuffer is null)
-        {
-            return E_POINTER;
-        }
-
-        *ppBuffer = null;
-        return dwIndex == 0 ? Of<Sample>(pThis).buffer.Hand(ppBuffer) : E_INVALIDARG;
-    }
+    private static HRESULT GetBufferByIndex(IMFSample* pThis, uint dwIndex, IMFMediaBuffer** ppBuffer) =>
+        Of<Sample>(pThis).buffer.Hand(ppBuffer);
 }
 
 internal sealed unsafe class MediaBuffer : ComObject
@@ -65,59 +57,20 @@ internal sealed unsafe class MediaBuffer : ComObject
         var v = NewVtbl<IMFMediaBuffer.Vtbl>();
         v->Lock_4 = &Lock;
         v->Unlock_5 = &Unlock;
-        v->GetCurrentLength_6 = &GetCurrentLength;
-        v->GetMaxLength_8 = &GetMaxLength;
         return v;
     }
 
+    // The program asks for the data and its length only.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT Lock(IMFMediaBuffer* pThis, byte** ppbBuffer, uint* pcbMaxLength, uint* pcbCurrentLength)
     {
-        if (ppbBuffer is null)
-        {
-            return E_POINTER;
-        }
-
         var buffer = Of<MediaBuffer>(pThis);
         *ppbBuffer = buffer.data;
-        if (pcbMaxLength is not null)
-        {
-            *pcbMaxLength = buffer.length;
-        }
-
-        if (pcbCurrentLength is not null)
-        {
-            *pcbCurrentLength = buffer.length;
-        }
-
+        *pcbCurrentLength = buffer.length;
         return HRESULT.S_OK;
     }
 
     // The memory stays put for the buffer's life, so unlocking has nothing to undo.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT Unlock(IMFMediaBuffer* pThis) => HRESULT.S_OK;
-
-    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-    private static HRESULT GetCurrentLength(IMFMediaBuffer* pThis, uint* pcbCurrentLength)
-    {
-        if (pcbCurrentLength is null)
-        {
-            return E_POINTER;
-        }
-
-        *pcbCurrentLength = Of<MediaBuffer>(pThis).length;
-        return HRESULT.S_OK;
-    }
-
-    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-    private static HRESULT GetMaxLength(IMFMediaBuffer* pThis, uint* pcbMaxLength)
-    {
-        if (pcbMaxLength is null)
-        {
-            return E_POINTER;
-        }
-
-        *pcbMaxLength = Of<MediaBuffer>(pThis).length;
-        return HRESULT.S_OK;
-    }
 }

@@ -11,13 +11,14 @@ using Windows.Win32.Media.MediaFoundation;
 
 namespace StandIn;
 
+// The device has one stream, the first video stream, and the program reads it from one thread
+// after setting its type.
 internal sealed unsafe class SourceReader : ComObject
 {
     private static readonly IMFSourceReader.Vtbl* vtable = Build();
 
     private readonly DeviceSource source;
-    private readonly IReadOnlyList<VideoFormat> natives;
-    private readonly Lock gate = new();
+    private readonly List<VideoFormat> natives;
 
     // The native type the device delivers, and what the reader hands out: the native itself, or the
     // NV12 that a decoder would make of it.
@@ -31,36 +32,12 @@ internal sealed unsafe class SourceReader : ComObject
     private long? scheduleStart;
     private long frameIndex;
 
-    private int reading;
-
-    private SourceReader(DeviceSource source, IReadOnlyList<VideoFormat> natives)
+    public SourceReader(DeviceSource source)
     {
         this.source = source;
-        this.natives = natives;
-        // Until a type is set the device streams its first mode, as a real one streams its default.
-        native = output = natives.FirstOrDefault();
+        natives = (source.Device.Modes ?? []).Select(VideoFormat.From).ToList();
         source.AddReference();
         Face(vtable, IMFSourceReader.IID_Guid);
-    }
-
-    public static HRESULT Create(IMFMediaSource* mediaSource, IMFSourceReader** result)
-    {
-        if (mediaSource is null || result is null)
-        {
-            return E_POINTER;
-        }
-
-        *result = null;
-        var source = Of<DeviceSource>(mediaSource);
-        if (source.IsShutDown)
-        {
-            return MFResult.Shutdown;
-        }
-
-        // The frames land in system memory, so a device manager in the attributes goes unused.
-        var natives = (source.Device.Modes ?? []).Select(VideoFormat.From).ToList();
-        *result = new SourceReader(source, natives).Pointer<IMFSourceReader>();
-        return HRESULT.S_OK;
     }
 
     protected override void Released() => source.ReleaseReference();
@@ -75,171 +52,48 @@ internal sealed unsafe class SourceReader : ComObject
         return v;
     }
 
-    // The device has one stream, the first video stream.
-    private static bool IsVideoStream(uint stream) => stream is PInvoke.MF_SOURCE_READER_FIRST_VIDEO_STREAM or 0;
-
-    private HRESULT Check(uint stream) =>
-        !IsVideoStream(stream) ? MFResult.InvalidStreamNumber
-        : source.IsShutDown ? MFResult.Shutdown
-        : HRESULT.S_OK;
-
-    private HRESULT Native(uint stream, uint index, IMFMediaType** type)
+    private HRESULT Select(IMFMediaType* type)
     {
-        if (type is null)
-        {
-            return E_POINTER;
-        }
-
-        *type = null;
-        if (Check(stream) is { Failed: true } failure)
-        {
-            return failure;
-        }
-
-        if (index >= natives.Count)
-        {
-            return HRESULT.MF_E_NO_MORE_TYPES;
-        }
-
-        *type = natives[(int)index].ToMediaType().Pointer<IMFMediaType>();
-        return HRESULT.S_OK;
-    }
-
-    private HRESULT Current(uint stream, IMFMediaType** type)
-    {
-        if (type is null)
-        {
-            return E_POINTER;
-        }
-
-        *type = null;
-        if (Check(stream) is { Failed: true } failure)
-        {
-            return failure;
-        }
-
-        lock (gate)
-        {
-            if (output is null)
-            {
-                return MFResult.InvalidRequest;
-            }
-
-            *type = output.ToMediaType().Pointer<IMFMediaType>();
-            return HRESULT.S_OK;
-        }
-    }
-
-    private HRESULT Select(uint stream, IMFMediaType* type)
-    {
-        if (type is null)
-        {
-            return E_POINTER;
-        }
-
-        if (Check(stream) is { Failed: true } failure)
-        {
-            return failure;
-        }
-
         // Only the stand-in hands out media types, so the request is one of its stores.
-        var request = Of<Attributes>(type);
-        if ((request.TryGet<Guid>(PInvoke.MF_MT_MAJOR_TYPE, out var major) && major != PInvoke.MFMediaType_Video)
-            || !request.TryGet<Guid>(PInvoke.MF_MT_SUBTYPE, out var subtype))
+        var request = VideoFormat.Of(Of<Attributes>(type));
+        if (natives.Contains(request))
+        {
+            native = output = request;
+        }
+        // Over a compressed native, NV12 at the native's size and rate is a decoder's output.
+        else if (native is { IsCompressed: true } && request == native with { Subtype = PInvoke.MFVideoFormat_NV12 })
+        {
+            output = request;
+        }
+        else
         {
             return MFResult.InvalidMediaType;
         }
 
-        ulong? size = request.TryGet<ulong>(PInvoke.MF_MT_FRAME_SIZE, out var sizePair) ? sizePair : null;
-        ulong? rate = request.TryGet<ulong>(PInvoke.MF_MT_FRAME_RATE, out var ratePair) ? ratePair : null;
-        lock (gate)
-        {
-            // A native type of the device is taken as is.
-            if (natives.FirstOrDefault(mode => mode.Subtype == subtype && mode.Fits(size, rate)) is { } match)
-            {
-                native = output = match;
-            }
-            // Over a compressed native, NV12 at the native's size and rate is a decoder's output.
-            else if (subtype == PInvoke.MFVideoFormat_NV12 && native is { IsCompressed: true } && native.Fits(size, rate))
-            {
-                output = native with { Subtype = PInvoke.MFVideoFormat_NV12 };
-            }
-            else
-            {
-                return MFResult.InvalidMediaType;
-            }
-
-            // The new type's frames start one period after the next read.
-            scheduleStart = null;
-            return HRESULT.S_OK;
-        }
+        // The new type's frames start one period after the next read.
+        scheduleStart = null;
+        return HRESULT.S_OK;
     }
 
-    private HRESULT Read(uint stream, uint* actualStream, uint* streamFlags, long* timestamp, IMFSample** sample)
+    private HRESULT Read(long* timestamp, IMFSample** sample)
     {
-        // In synchronous mode the flags and the sample are required.
-        if (streamFlags is null || sample is null)
+        var format = output!;
+        var now = Clock.Now100ns();
+        firstRead ??= now;
+        if (scheduleStart is null)
         {
-            return E_POINTER;
+            scheduleStart = now;
+            frameIndex = 0;
         }
 
-        *sample = null;
-        *streamFlags = 0;
-        if (actualStream is not null)
-        {
-            *actualStream = 0;
-        }
-
-        if (Check(stream) is { Failed: true } failure)
-        {
-            return failure;
-        }
-
-        // A synchronous reader takes one request at a time.
-        if (Interlocked.Exchange(ref reading, 1) != 0)
-        {
-            return MFResult.NotAccepting;
-        }
-
-        try
-        {
-            return NextFrame(timestamp, sample);
-        }
-        finally
-        {
-            Volatile.Write(ref reading, 0);
-        }
-    }
-
-    private HRESULT NextFrame(long* timestamp, IMFSample** sample)
-    {
-        VideoFormat format;
-        long due, frameTime, unplugged;
-        lock (gate)
-        {
-            if (output is null)
-            {
-                return MFResult.InvalidRequest;
-            }
-
-            format = output;
-            var now = Clock.Now100ns();
-            firstRead ??= now;
-            if (scheduleStart is null)
-            {
-                scheduleStart = now;
-                frameIndex = 0;
-            }
-
-            // The device keeps its own cadence: frames that passed while nobody read are dropped,
-            // and the latest one that has passed (or else the next) is handed out.
-            var period = format.Period100ns;
-            due = Math.Max(frameIndex + 1, (long)((now - scheduleStart.Value) / period));
-            frameTime = scheduleStart.Value + (long)Math.Round(due * period);
-            unplugged = source.Device.UnplugAfterSeconds is { } seconds
-                ? firstRead.Value + (long)(seconds * 10_000_000)
-                : long.MaxValue;
-        }
+        // The device keeps its own cadence: frames that passed while nobody read are dropped,
+        // and the latest one that has passed (or else the next) is handed out.
+        var period = format.Period100ns;
+        var due = Math.Max(frameIndex + 1, (long)((now - scheduleStart.Value) / period));
+        var frameTime = scheduleStart.Value + (long)Math.Round(due * period);
+        var unplugged = source.Device.UnplugAfterSeconds is { } seconds
+            ? firstRead.Value + (long)(seconds * 10_000_000)
+            : long.MaxValue;
 
         if (!WaitUntil(Math.Min(frameTime, unplugged)))
         {
@@ -251,17 +105,9 @@ internal sealed unsafe class SourceReader : ComObject
             return MFResult.DeviceInvalidated;
         }
 
-        lock (gate)
-        {
-            frameIndex = due;
-        }
-
+        frameIndex = due;
         *sample = new Sample(new MediaBuffer(format.FrameBytes)).Pointer<IMFSample>();
-        if (timestamp is not null)
-        {
-            *timestamp = frameTime;
-        }
-
+        *timestamp = frameTime;
         return HRESULT.S_OK;
     }
 
@@ -294,52 +140,32 @@ internal sealed unsafe class SourceReader : ComObject
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetNativeMediaType(IMFSourceReader* pThis, uint dwStreamIndex, uint dwMediaTypeIndex, IMFMediaType** ppMediaType)
     {
-        try
+        var natives = Of<SourceReader>(pThis).natives;
+        if (dwMediaTypeIndex >= natives.Count)
         {
-            return Of<SourceReader>(pThis).Native(dwStreamIndex, dwMediaTypeIndex, ppMediaType);
+            return HRESULT.MF_E_NO_MORE_TYPES;
         }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
+
+        *ppMediaType = natives[(int)dwMediaTypeIndex].ToMediaType().Pointer<IMFMediaType>();
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetCurrentMediaType(IMFSourceReader* pThis, uint dwStreamIndex, IMFMediaType** ppMediaType)
     {
-        try
-        {
-            return Of<SourceReader>(pThis).Current(dwStreamIndex, ppMediaType);
-        }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
+        *ppMediaType = Of<SourceReader>(pThis).output!.ToMediaType().Pointer<IMFMediaType>();
+        return HRESULT.S_OK;
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
-    private static HRESULT SetCurrentMediaType(IMFSourceReader* pThis, uint dwStreamIndex, uint* pdwReserved, IMFMediaType* pMediaType)
-    {
-        try
-        {
-            return Of<SourceReader>(pThis).Select(dwStreamIndex, pMediaType);
-        }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
-    }
+    private static HRESULT SetCurrentMediaType(IMFSourceReader* pThis, uint dwStreamIndex, uint* pdwReserved, IMFMediaType* pMediaType) =>
+        Of<SourceReader>(pThis).Select(pMediaType);
 
+    // The stand-in raises no stream events, so the flags are always clear.
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT ReadSample(IMFSourceReader* pThis, uint dwStreamIndex, uint dwControlFlags, uint* pdwActualStreamIndex, uint* pdwStreamFlags, long* pllTimestamp, IMFSample** ppSample)
     {
-        try
-        {
-            return Of<SourceReader>(pThis).Read(dwStreamIndex, pdwActualStreamIndex, pdwStreamFlags, pllTimestamp, ppSample);
-        }
-        catch (Exception exception)
-        {
-            return MFResult.Of(exception);
-        }
+        *pdwStreamFlags = 0;
+        return Of<SourceReader>(pThis).Read(pllTimestamp, ppSample);
     }
 }

@@ -8,16 +8,16 @@ namespace StandIn;
 
 internal sealed class KeyboardReader
 {
-    public const int VK_RETURN = 0x0D;
-    public const int VK_CONTROL = 0x11;
-    public const int VK_MENU = 0x12;               // Alt
-    public const int VK_ESCAPE = 0x1B;
-    public const int VK_UP = 0x26;
-    public const int VK_DOWN = 0x28;
-    public const int VK_F = 0x46;
-    public const int VK_M = 0x4D;
-    public const int VK_Q = 0x51;
-    public const int VK_F11 = 0x7A;
+    private const int VK_RETURN = 0x0D;
+    private const int VK_CONTROL = 0x11;
+    private const int VK_MENU = 0x12;              // Alt
+    private const int VK_ESCAPE = 0x1B;
+    private const int VK_UP = 0x26;
+    private const int VK_DOWN = 0x28;
+    private const int VK_F = 0x46;
+    private const int VK_M = 0x4D;
+    private const int VK_Q = 0x51;
+    private const int VK_F11 = 0x7A;
 
     private const uint WM_KEYDOWN = 0x0100;
     private const uint WM_KEYUP = 0x0101;
@@ -256,27 +256,10 @@ internal sealed class KeyboardReader
             (false, true) => [VK_MENU, virtualKey],
             _ => [virtualKey],
         };
-        // lParam: repeat count 1, the scan code, the extended-key flag (arrows), the Alt context bit;
-        // the key-up adds the previous-state and transition bits.
-        var keyData = 1 | (ScanCode(virtualKey) << 16) | (virtualKey is VK_UP or VK_DOWN ? 1 << 24 : 0) | (alt ? 1 << 29 : 0);
-        target.Queue.Post(window, alt ? WM_SYSKEYDOWN : WM_KEYDOWN, new WPARAM((nuint)virtualKey), new LPARAM(keyData), held);
-        target.Queue.Post(window, alt ? WM_SYSKEYUP : WM_KEYUP, new WPARAM((nuint)virtualKey),
-            new LPARAM((nint)((uint)keyData | 0xC0000000)), []);
+        // The program reads neither the key-up nor lParam; the key-up lets go of the held keys.
+        target.Queue.Post(window, alt ? WM_SYSKEYDOWN : WM_KEYDOWN, new WPARAM((nuint)virtualKey), default, held);
+        target.Queue.Post(window, alt ? WM_SYSKEYUP : WM_KEYUP, new WPARAM((nuint)virtualKey), default, []);
         Thread.Sleep(KeyInterval);
         return !isStopped;
     }
-
-    // Set-1 scan codes of the keys the reader produces.
-    private static int ScanCode(int virtualKey) => virtualKey switch
-    {
-        VK_ESCAPE => 0x01,
-        VK_Q => 0x10,
-        VK_RETURN => 0x1C,
-        VK_F => 0x21,
-        VK_M => 0x32,
-        VK_UP => 0x48,
-        VK_DOWN => 0x50,
-        VK_F11 => 0x57,
-        _ => 0,
-    };
 }

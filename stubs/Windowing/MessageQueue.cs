@@ -8,12 +8,12 @@ namespace StandIn;
 
 internal sealed class MessageQueue
 {
-    public const uint WM_QUIT = 0x0012;
+    private const uint WM_QUIT = 0x0012;
 
     [ThreadStatic]
     private static MessageQueue? ofThisThread;
 
-    // An object, not a Lock: GetMessage's wait needs Monitor.Wait and Pulse on it.
+    // An object, not a Lock: Take's wait needs Monitor.Wait and Pulse on it.
     private readonly object gate = new();
     private readonly LinkedList<(MSG Message, int[]? KeysDown)> posted = [];
     private bool isQuitPosted;
@@ -24,26 +24,15 @@ internal sealed class MessageQueue
     /// <summary>The calling thread's queue, made on first use as Windows does.</summary>
     public static MessageQueue OfThisThread => ofThisThread ??= new MessageQueue();
 
-    /// <summary>The calling thread's queue if it has one; GetKeyState asks without making one.</summary>
-    public static MessageQueue? OfThisThreadIfAny => ofThisThread;
-
     /// <summary>
     /// Adds a message at the end. KeysDown, given for a key message, is the set of keys held once the
     /// message is retrieved (the key itself and its modifiers), which GetKeyState then reports.
     /// </summary>
     public void Post(HWND window, uint message, WPARAM wParam, LPARAM lParam, int[]? keysDown = null)
     {
-        var entry = new MSG
-        {
-            hwnd = window,
-            message = message,
-            wParam = wParam,
-            lParam = lParam,
-            time = unchecked((uint)Environment.TickCount),
-        };
         lock (gate)
         {
-            posted.AddLast((entry, keysDown));
+            posted.AddLast((new MSG { hwnd = window, message = message, wParam = wParam, lParam = lParam }, keysDown));
             Monitor.PulseAll(gate);
         }
     }
@@ -59,40 +48,31 @@ internal sealed class MessageQueue
     }
 
     /// <summary>
-    /// Waits for the first posted message that passes the filters (hWnd: that window's only, or -1 for
-    /// thread messages only; min and max: a message range, both 0 for all). WM_QUIT passes any filter
-    /// and comes once no other message is waiting, as in Windows. Returns false for WM_QUIT.
+    /// Waits for the first posted message. WM_QUIT comes once no other message is waiting, as in
+    /// Windows. Returns false for WM_QUIT.
     /// </summary>
-    public bool Take(HWND window, uint min, uint max, out MSG message)
+    public bool Take(out MSG message)
     {
         lock (gate)
         {
             while (true)
             {
-                for (var node = posted.First; node is not null; node = node.Next)
+                if (posted.First is { } first)
                 {
-                    if (Passes(node.Value.Message, window, min, max))
+                    posted.RemoveFirst();
+                    message = first.Value.Message;
+                    if (first.Value.KeysDown is { } keys)
                     {
-                        posted.Remove(node);
-                        message = node.Value.Message;
-                        if (node.Value.KeysDown is { } keys)
-                        {
-                            keysDown = keys;
-                        }
-
-                        return true;
+                        keysDown = keys;
                     }
+
+                    return true;
                 }
 
                 if (isQuitPosted)
                 {
                     isQuitPosted = false;
-                    message = new MSG
-                    {
-                        message = WM_QUIT,
-                        wParam = new WPARAM((nuint)exitCode),
-                        time = unchecked((uint)Environment.TickCount),
-                    };
+                    message = new MSG { message = WM_QUIT, wParam = new WPARAM((nuint)exitCode) };
                     return false;
                 }
 
@@ -120,13 +100,5 @@ internal sealed class MessageQueue
                 node = next;
             }
         }
-    }
-
-    private static bool Passes(in MSG message, HWND window, uint min, uint max)
-    {
-        var isForWindow = window.IsNull
-            || (window.Value == -1 ? message.hwnd.IsNull : message.hwnd == window);
-        var isInRange = (min == 0 && max == 0) || (message.message >= min && message.message <= max);
-        return isForWindow && isInRange;
     }
 }

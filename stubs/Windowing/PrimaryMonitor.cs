@@ -5,17 +5,12 @@ using Windows.Win32.Graphics.Gdi;
 
 namespace StandIn;
 
-internal static unsafe class PrimaryMonitor
+internal static class PrimaryMonitor
 {
     // The taskbar's height at 100 % scaling, which the work area leaves out.
     private const int TaskbarHeight = 48;
 
     public static readonly HMONITOR Handle = new(0x10001);
-
-    public const string DeviceName = @"\\.\DISPLAY1";
-
-    /// <summary>The size of MONITORINFOEXW: MONITORINFO and a 32-character device name.</summary>
-    public static readonly uint InfoExSize = (uint)(sizeof(MONITORINFO) + 32 * sizeof(char));
 
     public static RECT Bounds
     {
@@ -34,11 +29,5 @@ internal static unsafe class PrimaryMonitor
             bounds.bottom = Math.Max(0, bounds.bottom - TaskbarHeight);
             return bounds;
         }
-    }
-
-    public static bool Intersects(RECT rect)
-    {
-        var bounds = Bounds;
-        return rect.left < bounds.right && rect.right > bounds.left && rect.top < bounds.bottom && rect.bottom > bounds.top;
     }
 }

@@ -28,13 +28,10 @@ public class CoreRulesTests
         Assert.IsType<Command.ShowVersion>(CommandParser.Parse(["--version"]));
     }
 
+    // ProgramTests runs the other wrong command lines through the program.
     [Theory]
-    [InlineData("unknown option '--bogus'", "--bogus")]
-    [InlineData("-d needs a value", "-d")]
     [InlineData("--audio needs a value", "--audio", "--no-audio")]
-    [InlineData("-v must be a whole number from 0 to 100, got '150'", "-v", "150")]
     [InlineData("-v needs a value", "-v", "-5")]
-    [InlineData("--mode must look like 1920x1080@60, got '1280x720'", "--mode", "1280x720")]
     [InlineData("--audio and --no-audio cannot be combined", "--no-audio", "-a", "x")]
     public void Parse_refuses_a_wrong_command_line(string message, params string[] arguments) =>
         Assert.Equal(message, Assert.Throws<OptionsException>(() => CommandParser.Parse(arguments)).Message);

@@ -90,7 +90,4 @@ internal unsafe partial struct ID3D11Device
 
     internal void SetPrivateDataInterface(global::System.Guid* guid, IUnknown* pData) =>
         ((Vtbl*)lpVtbl)->SetPrivateDataInterface_37((ID3D11Device*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), guid, pData).ThrowOnFailure();
-
-    internal void GetImmediateContext(ID3D11DeviceContext** ppImmediateContext) =>
-        ((Vtbl*)lpVtbl)->GetImmediateContext_41((ID3D11Device*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), ppImmediateContext);
 }
