@@ -10,10 +10,6 @@ namespace StandIn;
 
 internal abstract unsafe class ComObject
 {
-    internal static readonly HRESULT E_NOTIMPL = (HRESULT)unchecked((int)0x80004001);
-    internal static readonly HRESULT E_POINTER = (HRESULT)unchecked((int)0x80004003);
-    internal static readonly HRESULT E_INVALIDARG = (HRESULT)unchecked((int)0x80070057);
-
     private readonly List<(Guid[] Ids, nint Block)> faces = [];
     private GCHandle self;
     private int references = 1;
@@ -57,9 +53,6 @@ internal abstract unsafe class ComObject
     /// <summary>The managed object behind a face pointer.</summary>
     public static T Of<T>(void* face) where T : ComObject => (T)GCHandle.FromIntPtr(((nint*)face)[1]).Target!;
 
-    /// <summary>The references held now; a resource that must not be in use checks this (DXGI's ResizeBuffers).</summary>
-    public int ReferenceCount => Volatile.Read(ref references);
-
     public void AddReference() => Interlocked.Increment(ref references);
 
     public void ReleaseReference()
@@ -97,11 +90,6 @@ internal abstract unsafe class ComObject
     /// <summary>Writes a new reference to the face of type T into the out slot.</summary>
     public HRESULT Hand<T>(T** slot) where T : unmanaged
     {
-        if (slot is null)
-        {
-            return E_POINTER;
-        }
-
         AddReference();
         *slot = Pointer<T>();
         return HRESULT.S_OK;
