@@ -83,7 +83,7 @@ public static class LatencyAdvice
         LatencyIssue.SlowOutput { Milliseconds: var milliseconds }
             => Numbers.Invariant($"The playback device adds {milliseconds} ms. Wired headphones or the PC speakers are faster."),
         LatencyIssue.UnevenRefresh { RefreshRate: var refreshRate, FrameRate: var frameRate }
-            => Numbers.Invariant($"The display runs at {refreshRate} Hz, not a multiple of {frameRate} fps, so frames are shown for uneven times. A refresh rate of 60 or 120 Hz gives even motion."),
+            => Numbers.Invariant($"The display runs at {refreshRate} Hz, not a multiple of {frameRate} fps, so frames are shown for uneven times. A refresh rate of {frameRate} or {frameRate * 2} Hz gives even motion."),
         _ => throw new ArgumentOutOfRangeException(nameof(issue), issue, "Unhandled latency issue"),
     };
 
