@@ -51,14 +51,14 @@ internal static class Graphics_Direct3D11_ID3D11AuthenticatedChannel_Extensions
     }
 
     /// <summary>
-    /// The handle is wrapped in a SafeFileHandle that owns it, so disposing the wrapper closes the
-    /// handle.
+    /// The handle is wrapped in a SafeFileHandle that does not own it: the channel keeps ownership,
+    /// so disposing the wrapper does not close the handle.
     /// </summary>
     internal static unsafe void GetChannelHandle(this global::Windows.Win32.Graphics.Direct3D11.ID3D11AuthenticatedChannel.Interface @this, out global::Microsoft.Win32.SafeHandles.SafeFileHandle pChannelHandle)
     {
         // The wrapper is allocated before the native call, so no allocation can fail after a raw
         // handle has been returned.
-        pChannelHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, true);
+        pChannelHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, false);
         global::Windows.Win32.Foundation.HANDLE _pChannelHandle2 = default;
         @this.GetChannelHandle(&_pChannelHandle2);
         global::System.Runtime.InteropServices.Marshal.InitHandle(pChannelHandle, (nint)_pChannelHandle2);

@@ -63,13 +63,13 @@ internal static class Graphics_Direct3D11_ID3D11CryptoSession_Extensions
     }
 
     /// <summary>
-    /// The result owns the handle, so disposing it closes the handle.
+    /// The session keeps ownership of the handle, so disposing the result does not close it.
     /// </summary>
     internal static unsafe void GetCryptoSessionHandle(this global::Windows.Win32.Graphics.Direct3D11.ID3D11CryptoSession.Interface @this, out global::Microsoft.Win32.SafeHandles.SafeFileHandle pCryptoSessionHandle)
     {
         // Allocating the wrapper first means no allocation can throw after the native handle
         // exists, which would leave the handle unowned.
-        pCryptoSessionHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, true);
+        pCryptoSessionHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, false);
         global::Windows.Win32.Foundation.HANDLE _pCryptoSessionHandle2 = default;
         @this.GetCryptoSessionHandle(&_pCryptoSessionHandle2);
         // InitHandle puts the raw value into the existing wrapper. If the call returns 0, the

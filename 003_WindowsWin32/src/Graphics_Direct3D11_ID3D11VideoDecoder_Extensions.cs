@@ -64,9 +64,9 @@ internal static class Graphics_Direct3D11_ID3D11VideoDecoder_Extensions
 	internal static unsafe Windows.Win32.Foundation.HRESULT GetDriverHandle(this Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoder.Interface @this, out SafeFileHandle pDriverHandle)
 	{
 		// The SafeFileHandle is created before the native call, so no allocation can fail once a
-		// real handle has been received. Because ownsHandle is true, disposing it closes that
-		// handle.
-		pDriverHandle = new SafeFileHandle(default, true);
+		// real handle has been received. Because ownsHandle is false, the decoder keeps ownership
+		// and disposing it does not close that handle.
+		pDriverHandle = new SafeFileHandle(default, false);
 		Windows.Win32.Foundation.HANDLE __pDriverHandleLocal;
 		Windows.Win32.Foundation.HRESULT __result =  @this.GetDriverHandle(&__pDriverHandleLocal);
 		// InitHandle runs whatever the HRESULT is, so check the result before using pDriverHandle.

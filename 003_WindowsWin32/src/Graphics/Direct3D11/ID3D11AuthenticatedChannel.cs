@@ -211,9 +211,9 @@ internal unsafe partial struct ID3D11AuthenticatedChannel :
     internal unsafe void GetChannelHandle(out global::Microsoft.Win32.SafeHandles.SafeFileHandle pChannelHandle)
     {
         // The wrapper is allocated before the native call so nothing can fail between receiving
-        // the raw handle and wrapping it. ownsHandle is true: disposing it closes the channel
-        // handle, so the caller owns it.
-        pChannelHandle = new(0, true);
+        // the raw handle and wrapping it. ownsHandle is false: the channel keeps ownership, so
+        // disposing the wrapper does not close the handle.
+        pChannelHandle = new(0, false);
         Windows.Win32.Foundation.HANDLE localpChannelHandle;
         this.GetChannelHandle(&localpChannelHandle);
         // Stores the raw value into the already-created wrapper without a second allocation.

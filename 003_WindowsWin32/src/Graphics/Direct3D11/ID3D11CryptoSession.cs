@@ -265,7 +265,7 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             // The handle object is created before the native call. If creating it throws, no
             // session handle has been obtained yet, so none is left without an owner.
-            pCryptoSessionHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, true);
+            pCryptoSessionHandle = new global::Microsoft.Win32.SafeHandles.SafeFileHandle((nint)0, false);
             HANDLE local_pCryptoSessionHandle;
             GetCryptoSessionHandle(&local_pCryptoSessionHandle);
             // Places the value native code returned into the object created above, and only after
