@@ -205,9 +205,11 @@ internal sealed unsafe partial class VideoCapture : IDisposable
         isStopping = true;
         if (!source.IsNull)
             source.Get()->Shutdown();
-        // The wait is capped at two seconds before the reader the loop uses is released.
-        thread?.Join(TimeSpan.FromSeconds(2));
-        reader.Dispose();
-        source.Dispose();
+        // The wait is capped at two seconds; the reader the loop uses is released only once the loop has ended.
+        if (thread is null || thread.Join(TimeSpan.FromSeconds(2)))
+        {
+            reader.Dispose();
+            source.Dispose();
+        }
     }
 }
