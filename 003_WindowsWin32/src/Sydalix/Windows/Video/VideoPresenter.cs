@@ -1,3 +1,4 @@
+using Microsoft.Win32.SafeHandles;
 using Sydalix.Windows.Playback;
 using Windows.Win32;
 using Windows.Win32.Foundation;
@@ -345,6 +346,8 @@ internal sealed partial class VideoPresenter : IDisposable
         processor.Dispose();
         processorEnumerator.Dispose();
         uploadTexture.Dispose();
+        new SafeWaitHandle((nint)frameLatencyWaitable.Value, true).Dispose();
+        frameLatencyWaitable = default;
         swapChain.Dispose();
         factory.Dispose();
         deviceManager.Dispose();
