@@ -103,6 +103,9 @@ public class CoreRulesTests
             LatencyAdvice.Advice(new LatencyFacts(60, 60, 30, 40.6, false)).Take(1));
         Assert.Equal([new LatencyIssue.UnevenRefresh(30, 60)], LatencyAdvice.Issues(new LatencyFacts(60, 60, 30, null, false)));
         Assert.Empty(LatencyAdvice.Issues(new LatencyFacts(0, 0, 144, null, false)));
+        Assert.Equal(
+            ["The display runs at 60 Hz, not a multiple of 50 fps, so frames are shown for uneven times. A refresh rate of 50 or 100 Hz gives even motion."],
+            LatencyAdvice.Advice(new LatencyFacts(50, 50, 60, null, false)));
     }
 
     [Fact]
