@@ -124,9 +124,9 @@ internal sealed partial class VideoPresenter : IDisposable
         // of blocking the caller.
         _ = PInvoke.WaitForSingleObjectEx(frameLatencyWaitable, 100, true);
 
-        IMFMediaBuffer* buffer1;
-        _ = sample->GetBufferByIndex(0, &buffer1);
-        using ComPtr<IMFMediaBuffer> buffer = new(buffer1);
+        IMFMediaBuffer* bufferPointer;
+        _ = sample->GetBufferByIndex(0, &bufferPointer);
+        using ComPtr<IMFMediaBuffer> buffer = new(bufferPointer);
 
         using var input = InputTexture(buffer, format, out uint subresource);
         if (input.IsNull)
@@ -166,7 +166,7 @@ internal sealed partial class VideoPresenter : IDisposable
             return;
         }
 
-        D3D11_TEXTURE2D_DESC texture = new()
+        D3D11_TEXTURE2D_DESC description = new()
         {
             Width = format.Width,
             Height = format.Height,
@@ -178,9 +178,9 @@ internal sealed partial class VideoPresenter : IDisposable
             BindFlags = D3D11_BIND_FLAG.D3D11_BIND_SHADER_RESOURCE
         };
 
-        ID3D11Texture2D* buffer;
-        _ = device.Get()->CreateTexture2D(&texture, null, &buffer);
-        uploadTexture.Reset(buffer);
+        ID3D11Texture2D* texturePointer;
+        _ = device.Get()->CreateTexture2D(&description, null, &texturePointer);
+        uploadTexture.Reset(texturePointer);
         uploadSize = (format.Width, format.Height);
         uploadFormat = format.Format;
     }
@@ -205,14 +205,14 @@ internal sealed partial class VideoPresenter : IDisposable
             Usage = D3D11_VIDEO_USAGE.D3D11_VIDEO_USAGE_PLAYBACK_NORMAL
         };
 
-        ID3D11VideoProcessorEnumerator* enum1;
-        _ = videoDevice.Get()->CreateVideoProcessorEnumerator(&contentDesc, &enum1);
-        processorEnumerator.Reset(enum1);
+        ID3D11VideoProcessorEnumerator* enumeratorPointer;
+        _ = videoDevice.Get()->CreateVideoProcessorEnumerator(&contentDesc, &enumeratorPointer);
+        processorEnumerator.Reset(enumeratorPointer);
 
         // Create video processor
-        ID3D11VideoProcessor* proc1;
-        _ = videoDevice.Get()->CreateVideoProcessor(processorEnumerator.Get(), 0, &proc1);
-        processor.Reset(proc1);
+        ID3D11VideoProcessor* processorPointer;
+        _ = videoDevice.Get()->CreateVideoProcessor(processorEnumerator.Get(), 0, &processorPointer);
+        processor.Reset(processorPointer);
 
         ID3D11VideoContext1* videoCtx = videoContext.Get();
 
@@ -346,7 +346,7 @@ internal sealed partial class VideoPresenter : IDisposable
         processor.Dispose();
         processorEnumerator.Dispose();
         uploadTexture.Dispose();
-        new SafeWaitHandle((nint)frameLatencyWaitable.Value, true).Dispose();
+        new SafeWaitHandle(frameLatencyWaitable.Value, true).Dispose();
         frameLatencyWaitable = default;
         swapChain.Dispose();
         factory.Dispose();
