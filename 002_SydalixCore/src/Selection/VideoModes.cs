@@ -68,12 +68,12 @@ public static class VideoModes
 		// Smoothness ranks before area, so 1280x720@60 beats 3840x2160@30.
 		static bool IsSmooth(VideoMode mode) => mode.MaxFrameRate >= 50;
 
-		var smooth = IsSmooth(a).CompareTo(IsSmooth(b));
-		if (smooth is 0)
-			smooth = (a.Width * a.Height).CompareTo(b.Width * b.Height);
-		if (smooth is 0)
-			smooth = a.MaxFrameRate.CompareTo(b.MaxFrameRate);
-		return smooth is 0 ? a.Encoding.CompareTo(b.Encoding) : smooth;
+		var order = IsSmooth(a).CompareTo(IsSmooth(b));
+		if (order is 0)
+			order = (a.Width * a.Height).CompareTo(b.Width * b.Height);
+		if (order is 0)
+			order = a.MaxFrameRate.CompareTo(b.MaxFrameRate);
+		return order is 0 ? a.Encoding.CompareTo(b.Encoding) : order;
 	}
 
 	private static int? FirstMaxIndex(IEnumerable<int> indices, System.Func<int, int, int> compare)

@@ -107,7 +107,7 @@ public static class Player
             {
                 var isMuted = false;
                 // Kept as a whole percent; applyVolume maps 70 to 0.7f.
-                var volumePercent = (long)options.VolumePercent;
+                var volumePercent = options.VolumePercent;
 
                 // Muting writes 0 to the device but keeps volumePercent, so unmuting restores the
                 // previous level.
