@@ -26,12 +26,12 @@ public abstract record DriftAction
 
 /// <summary>
 /// Keeps the audio card's clock locked to the graphics output's, so <see cref="AudioLatencySource"/>'s hold stays
-/// steady over hours rather than drifting apart (Spec §25, sound-pipeline.md "Buffering and drift").
+/// steady over hours rather than drifting apart.
 /// </summary>
 /// <remarks>
 /// A card's reference crystal and the capture card's differ by tens of parts per million, which over a ninety
 /// minute session is whole seconds: left alone, the hold would walk up to the ceiling and every picture begins
-/// with a burst past the syncing filter. Two corrections answer it (both named in the spec):
+/// with a burst past the syncing filter. Two corrections answer it:
 /// <list type="bullet">
 /// <item>the rate of reading, an adaptive resampling step, moving at most <c>MaxCorrectionPpm</c>; and</item>
 /// <item>where even that cannot keep up, renegotiation via <see cref="AudioLatencySource.SkipChunks"/>.</item>

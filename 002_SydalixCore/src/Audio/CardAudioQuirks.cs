@@ -12,8 +12,7 @@ public enum CardAudioQuirk
 }
 
 /// <summary>
-/// Identifies cards whose audio path departs from what they declare, from captured device interrogation evidence
-/// (Spec §11; sound-pipeline.md — the linear-mode change of format and each converter defect it carries).
+/// Identifies cards whose audio path departs from what they declare, from captured device interrogation evidence.
 /// </summary>
 public static class CardAudioQuirks
 {

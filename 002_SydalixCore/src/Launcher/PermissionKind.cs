@@ -1,13 +1,13 @@
 namespace Sydalix.Core.Launcher;
 
 /// <summary>
-/// A capability whose statutory denial state is the §19.1 signal — "nobody got in", the demand reaching out.
+/// A capability whose denial shows as a signal: a black picture or no game sound.
 /// </summary>
 public enum PermissionKind
 {
-    /// <summary>Camera access, whose denial is §19.1's black picture.</summary>
+    /// <summary>Camera access, whose denial gives a black picture.</summary>
     Camera,
 
-    /// <summary>Microphone access, whose denial is §19.1's no game sound.</summary>
+    /// <summary>Microphone access, whose denial gives no game sound.</summary>
     Microphone
 }

@@ -1,13 +1,13 @@
 namespace Sydalix.Core.Launcher;
 
 /// <summary>
-/// A correlation from a §19.1 signal to the unblocking setting, fired only when the condition actually holds (§19.1).
+/// A correlation from a signal to the unblocking setting, fired only when the condition actually holds.
 /// </summary>
 public enum SignalHint
 {
-    /// <summary>Camera denied: a black picture with no loss lines — the §19.1 camera case.</summary>
+    /// <summary>Camera denied: a black picture.</summary>
     BlackPicture,
 
-    /// <summary>Microphone denied, or muted per §14: an audible stream and no game sound — the §19.1 microphone case.</summary>
+    /// <summary>Microphone denied, or muted: an audible stream and no game sound.</summary>
     NoGameSound
 }
