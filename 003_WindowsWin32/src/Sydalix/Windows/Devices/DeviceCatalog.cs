@@ -108,7 +108,7 @@ public static partial class DeviceCatalog
         {
             return DeviceTransport.BuiltIn;
         }
-        // A missing or non-string instance id becomes empty and ends as Unknown.
+        // A missing or non-string instance id becomes empty and ends as Other.
         var instancePath = device.Properties.TryGetValue(
             InstanceIdKey, out var value) ? value as string ?? "" : "";
         if (instancePath.StartsWith("USB\\", StringComparison.OrdinalIgnoreCase))
