@@ -1088,16 +1088,16 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
         // Records whether DangerousAddRef actually took a reference. The finally block then
         // releases only a reference that was taken. A null handle throws before the add, so the
         // flag stays false and nothing is released.
-        var hResource_ = false;
+        var hResource_local_AddRefed = false;
         try
         {
-            HANDLE hResource__;
+            HANDLE hResource_local;
             if (hResource is not null)
             {
                 // The added reference keeps the SafeHandle from closing the OS handle while the
                 // native call still uses the raw value.
-                hResource.DangerousAddRef(ref hResource_);
-                hResource__ = (HANDLE)hResource.DangerousGetHandle();
+                hResource.DangerousAddRef(ref hResource_local_AddRefed);
+                hResource_local = (HANDLE)hResource.DangerousGetHandle();
             }
             else
             {
@@ -1110,14 +1110,14 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
             // device is asked for.
             Guid iid = typeof(T).GUID;
             void* ppResource_;
-            this.OpenSharedResource(hResource__, &iid, &ppResource_);
+            this.OpenSharedResource(hResource_local, &iid, &ppResource_);
             // The pointer is cast to T without any check. It is only correct when T's GUID names
             // the interface that T lays out.
             ppResource = (T*)ppResource_;
         }
         finally
         {
-            if (hResource_)
+            if (hResource_local_AddRefed)
             {
                 hResource.DangerousRelease();
             }

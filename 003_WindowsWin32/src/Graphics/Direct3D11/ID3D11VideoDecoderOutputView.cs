@@ -38,14 +38,14 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
                 // UnwrapCCW recovers the managed Interface implementation that sits behind the
                 // native pThis pointer.
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 // A failed unwrap becomes an exception here, which the catch below turns into
                 // FailFast because this slot cannot return an error.
                 __result.ThrowOnFailure();
-                ____identity.GetDevice(ppDevice);
+                __instance.GetDevice(ppDevice);
             }
             catch (global::System.Exception __exception)
             {
@@ -97,15 +97,15 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 // If pThis cannot be unwrapped to a managed implementation, that HRESULT goes back
                 // unchanged and the implementation is never called.
                 if (__result.Failed)
                 {
                     return __result;
                 }
-                return ____identity.GetPrivateData(guid, pDataSize, pData);
+                return __instance.GetPrivateData(guid, pDataSize, pData);
             }
             catch (global::System.Exception ____exception)
             {
@@ -139,13 +139,13 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 if (__result.Failed)
                 {
                     return __result;
                 }
-                return ____identity.SetPrivateData(guid, DataSize, pData);
+                return __instance.SetPrivateData(guid, DataSize, pData);
             }
             catch (global::System.Exception ____exception)
             {
@@ -173,13 +173,13 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 if (__result.Failed)
                 {
                     return __result;
                 }
-                return ____identity.SetPrivateDataInterface(guid, pData);
+                return __instance.SetPrivateDataInterface(guid, pData);
             }
             catch (global::System.Exception ____exception)
             {
@@ -195,10 +195,10 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 __result.ThrowOnFailure();
-                ____identity.GetResource(ppResource);
+                __instance.GetResource(ppResource);
             }
             catch (global::System.Exception __exception)
             {
@@ -228,10 +228,10 @@ namespace Windows.Win32.Graphics.Direct3D11
             try
             {
                 global::Windows.Win32.Foundation.HRESULT __result;
-                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface ____identity;
-                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out ____identity);
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface __instance;
+                __result = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView, global::Windows.Win32.Graphics.Direct3D11.ID3D11VideoDecoderOutputView.Interface>(pThis, out __instance);
                 __result.ThrowOnFailure();
-                ____identity.GetDesc(pDesc);
+                __instance.GetDesc(pDesc);
             }
             catch (global::System.Exception __exception)
             {

@@ -261,9 +261,9 @@ namespace Windows.Win32.Graphics.Dxgi
 			// The callee writes through a void**, so the result lands in this untyped local and is
 			// only cast to T* afterwards; on a failure, whatever the callee left in the local is
 			// still cast and handed out.
-			void* local2;
-			HRESULT __result = QueryInterface(&riid, &local2);
-			ppvObject = (T*)local2;
+			void* ppvObjectLocal;
+			HRESULT __result = QueryInterface(&riid, &ppvObjectLocal);
+			ppvObject = (T*)ppvObjectLocal;
 			return __result;
 		}
 
@@ -403,9 +403,9 @@ namespace Windows.Win32.Graphics.Dxgi
 			where T : unmanaged
 		{
 			global::System.Guid riid = typeof(T).GUID;
-			void* local2;
-			GetParent(&riid, &local2);
-			ppParent = (T*)local2;
+			void* ppParentLocal;
+			GetParent(&riid, &ppParentLocal);
+			ppParent = (T*)ppParentLocal;
 			return;
 		}
 
@@ -1085,9 +1085,9 @@ namespace Windows.Win32.Graphics.Dxgi
 			where T : unmanaged
 		{
 			global::System.Guid riid = typeof(T).GUID;
-			void* local2;
-			EnumAdapterByLuid(AdapterLuid, &riid, &local2);
-			ppvAdapter = (T*)local2;
+			void* ppvAdapterLocal;
+			EnumAdapterByLuid(AdapterLuid, &riid, &ppvAdapterLocal);
+			ppvAdapter = (T*)ppvAdapterLocal;
 			return;
 		}
 
@@ -1121,9 +1121,9 @@ namespace Windows.Win32.Graphics.Dxgi
 			where T : unmanaged
 		{
 			global::System.Guid riid = typeof(T).GUID;
-			void* local2;
-			EnumWarpAdapter(&riid, &local2);
-			ppvAdapter = (T*)local2;
+			void* ppvAdapterLocal;
+			EnumWarpAdapter(&riid, &ppvAdapterLocal);
+			ppvAdapter = (T*)ppvAdapterLocal;
 			return;
 		}
 

@@ -508,16 +508,16 @@ internal unsafe partial struct IAudioClient : IVTable<IAudioClient, IAudioClient
         // Records whether DangerousAddRef actually took a reference, so finally releases only a
         // reference that exists. If AddRef throws because the handle is closed, nothing is
         // released.
-        bool eventHandle_gen_4 = false;
+        bool eventHandle_local_AddRefed = false;
         try
         {
-            Windows.Win32.Foundation.HANDLE arg_0_gen_3 = default;
+            Windows.Win32.Foundation.HANDLE eventHandle_local = default;
             // A null handle throws before any native call, so the stream is never left with a zero
             // event handle by this overload.
             if (eventHandle != null)
             {
-                eventHandle.DangerousAddRef(ref eventHandle_gen_4);
-                arg_0_gen_3 = (Windows.Win32.Foundation.HANDLE)eventHandle.DangerousGetHandle();
+                eventHandle.DangerousAddRef(ref eventHandle_local_AddRefed);
+                eventHandle_local = (Windows.Win32.Foundation.HANDLE)eventHandle.DangerousGetHandle();
             }
             else
             {
@@ -527,11 +527,11 @@ internal unsafe partial struct IAudioClient : IVTable<IAudioClient, IAudioClient
             // Native code keeps signalling this raw handle after the call returns, but the
             // reference taken above is dropped in finally. The SafeHandle must therefore stay open
             // for as long as the stream uses the event.
-            this.SetEventHandle(arg_0_gen_3);
+            this.SetEventHandle(eventHandle_local);
         }
         finally
         {
-            if (eventHandle_gen_4)
+            if (eventHandle_local_AddRefed)
             {
                 eventHandle.DangerousRelease();
             }
