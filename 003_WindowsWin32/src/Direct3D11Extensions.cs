@@ -48,7 +48,7 @@ namespace Windows.Win32
             // pointer, so the count always matches what was pinned.
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_INPUT_ELEMENT_DESC* __pInputElementDescs_1 = &pInputElementDescs.GetPinnableReference())
             {
-                return @this.CreateInputLayout((Windows.Win32.Graphics.Direct3D11.D3D11_INPUT_ELEMENT_DESC*)__pInputElementDescs_1, (uint)pInputElementDescs.Length, pShaderBytecodeWithInputSignature, BytecodeLength, ppInputLayout);
+                return @this.CreateInputLayout(__pInputElementDescs_1, (uint)pInputElementDescs.Length, pShaderBytecodeWithInputSignature, BytecodeLength, ppInputLayout);
             }
         }
 
@@ -65,7 +65,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_INPUT_ELEMENT_DESC* __pInputElementDescs_1 = &pInputElementDescs.GetPinnableReference())
             {
-                return @this.CreateInputLayout((Windows.Win32.Graphics.Direct3D11.D3D11_INPUT_ELEMENT_DESC*)__pInputElementDescs_1, (uint)pInputElementDescs.Length, pShaderBytecodeWithInputSignature, BytecodeLength, (Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout**)null);
+                return @this.CreateInputLayout(__pInputElementDescs_1, (uint)pInputElementDescs.Length, pShaderBytecodeWithInputSignature, BytecodeLength, (Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout**)null);
             }
         }
 
@@ -117,7 +117,7 @@ namespace Windows.Win32
             {
                 fixed (Windows.Win32.Graphics.Direct3D11.D3D11_SO_DECLARATION_ENTRY* __pSODeclaration_6 = &pSODeclaration.GetPinnableReference())
                 {
-                    return @this.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, (Windows.Win32.Graphics.Direct3D11.D3D11_SO_DECLARATION_ENTRY*)__pSODeclaration_6, (uint)pSODeclaration.Length, (uint*)__pBufferStrides_7, (uint)pBufferStrides.Length, RasterizedStream, pClassLinkage, ppGeometryShader);
+                    return @this.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, __pSODeclaration_6, (uint)pSODeclaration.Length, __pBufferStrides_7, (uint)pBufferStrides.Length, RasterizedStream, pClassLinkage, ppGeometryShader);
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace Windows.Win32
             {
                 fixed (Windows.Win32.Graphics.Direct3D11.D3D11_SO_DECLARATION_ENTRY* __pSODeclaration_6 = &pSODeclaration.GetPinnableReference())
                 {
-                    return @this.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, (Windows.Win32.Graphics.Direct3D11.D3D11_SO_DECLARATION_ENTRY*)__pSODeclaration_6, (uint)pSODeclaration.Length, (uint*)__pBufferStrides_6, (uint)pBufferStrides.Length, RasterizedStream, pClassLinkage, (Windows.Win32.Graphics.Direct3D11.ID3D11GeometryShader**)null);
+                    return @this.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, __pSODeclaration_6, (uint)pSODeclaration.Length, __pBufferStrides_6, (uint)pBufferStrides.Length, RasterizedStream, pClassLinkage, (Windows.Win32.Graphics.Direct3D11.ID3D11GeometryShader**)null);
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace Windows.Win32
             // before the call.
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_BLEND_DESC* __pBlendStateDesc_1 = &pBlendStateDesc)
             {
-                return @this.CreateBlendState((Windows.Win32.Graphics.Direct3D11.D3D11_BLEND_DESC*)__pBlendStateDesc_1, ppBlendState);
+                return @this.CreateBlendState(__pBlendStateDesc_1, ppBlendState);
             }
         }
 
@@ -217,7 +217,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_BLEND_DESC* __pBlendStateDesc_1 = &pBlendStateDesc)
             {
-                return @this.CreateBlendState((Windows.Win32.Graphics.Direct3D11.D3D11_BLEND_DESC*)__pBlendStateDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11BlendState**)null);
+                return @this.CreateBlendState(__pBlendStateDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11BlendState**)null);
             }
         }
 
@@ -232,7 +232,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_DEPTH_STENCIL_DESC* __pDepthStencilDesc_1 = &pDepthStencilDesc)
             {
-                return @this.CreateDepthStencilState((Windows.Win32.Graphics.Direct3D11.D3D11_DEPTH_STENCIL_DESC*)__pDepthStencilDesc_1, ppDepthStencilState);
+                return @this.CreateDepthStencilState(__pDepthStencilDesc_1, ppDepthStencilState);
             }
         }
 
@@ -247,7 +247,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_DEPTH_STENCIL_DESC* __pDepthStencilDesc_1 = &pDepthStencilDesc)
             {
-                return @this.CreateDepthStencilState((Windows.Win32.Graphics.Direct3D11.D3D11_DEPTH_STENCIL_DESC*)__pDepthStencilDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11DepthStencilState**)null);
+                return @this.CreateDepthStencilState(__pDepthStencilDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11DepthStencilState**)null);
             }
         }
 
@@ -262,7 +262,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_RASTERIZER_DESC* __pRasterizerDesc_1 = &pRasterizerDesc)
             {
-                return @this.CreateRasterizerState((Windows.Win32.Graphics.Direct3D11.D3D11_RASTERIZER_DESC*)__pRasterizerDesc_1, ppRasterizerState);
+                return @this.CreateRasterizerState(__pRasterizerDesc_1, ppRasterizerState);
             }
         }
 
@@ -276,7 +276,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_RASTERIZER_DESC* __pRasterizerDesc_1 = &pRasterizerDesc)
             {
-                return @this.CreateRasterizerState((Windows.Win32.Graphics.Direct3D11.D3D11_RASTERIZER_DESC*)__pRasterizerDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11RasterizerState**)null);
+                return @this.CreateRasterizerState(__pRasterizerDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11RasterizerState**)null);
             }
         }
 
@@ -291,7 +291,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_SAMPLER_DESC* __pSamplerDesc_1 = &pSamplerDesc)
             {
-                return @this.CreateSamplerState((Windows.Win32.Graphics.Direct3D11.D3D11_SAMPLER_DESC*)__pSamplerDesc_1, ppSamplerState);
+                return @this.CreateSamplerState(__pSamplerDesc_1, ppSamplerState);
             }
         }
 
@@ -306,7 +306,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_SAMPLER_DESC* __pSamplerDesc_1 = &pSamplerDesc)
             {
-                return @this.CreateSamplerState((Windows.Win32.Graphics.Direct3D11.D3D11_SAMPLER_DESC*)__pSamplerDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState**)null);
+                return @this.CreateSamplerState(__pSamplerDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState**)null);
             }
         }
 
@@ -320,7 +320,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC* __pQueryDesc_1 = &pQueryDesc)
             {
-                return @this.CreateQuery((Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC*)__pQueryDesc_1, ppQuery);
+                return @this.CreateQuery(__pQueryDesc_1, ppQuery);
             }
         }
 
@@ -335,7 +335,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC* __pQueryDesc_1 = &pQueryDesc)
             {
-                return @this.CreateQuery((Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC*)__pQueryDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Query**)null);
+                return @this.CreateQuery(__pQueryDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Query**)null);
             }
         }
 
@@ -351,7 +351,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC* __pPredicateDesc_1 = &pPredicateDesc)
             {
-                return @this.CreatePredicate((Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC*)__pPredicateDesc_1, ppPredicate);
+                return @this.CreatePredicate(__pPredicateDesc_1, ppPredicate);
             }
         }
 
@@ -366,7 +366,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC* __pPredicateDesc_1 = &pPredicateDesc)
             {
-                return @this.CreatePredicate((Windows.Win32.Graphics.Direct3D11.D3D11_QUERY_DESC*)__pPredicateDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Predicate**)null);
+                return @this.CreatePredicate(__pPredicateDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Predicate**)null);
             }
         }
 
@@ -380,7 +380,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC* __pCounterDesc_1 = &pCounterDesc)
             {
-                return @this.CreateCounter((Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC*)__pCounterDesc_1, ppCounter);
+                return @this.CreateCounter(__pCounterDesc_1, ppCounter);
             }
         }
 
@@ -394,7 +394,7 @@ namespace Windows.Win32
         {
             fixed (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC* __pCounterDesc_1 = &pCounterDesc)
             {
-                return @this.CreateCounter((Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC*)__pCounterDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Counter**)null);
+                return @this.CreateCounter(__pCounterDesc_1, (Windows.Win32.Graphics.Direct3D11.ID3D11Counter**)null);
             }
         }
 
@@ -537,7 +537,7 @@ namespace Windows.Win32
                             {
                                 fixed (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC* __pDesc_4 = &pDesc)
                                 {
-                                    return @this.CheckCounter((Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC*)__pDesc_4, (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_TYPE*)__pType_5, __pActiveCounters_6, szName, __pNameLength_7, szUnits, __pUnitsLength_8, szDescription, __pDescriptionLength_9);
+                                    return @this.CheckCounter(__pDesc_4, __pType_5, __pActiveCounters_6, szName, __pNameLength_7, szUnits, __pUnitsLength_8, szDescription, __pDescriptionLength_9);
                                 }
                             }
                         }
@@ -565,7 +565,7 @@ namespace Windows.Win32
                 {
                     fixed (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC* __pDesc_0 = &pDesc)
                     {
-                        return @this.CheckCounter((Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_DESC*)__pDesc_0, (Windows.Win32.Graphics.Direct3D11.D3D11_COUNTER_TYPE*)__pType_1, __pActiveCounters_2, szName, (uint*)null, szUnits, (uint*)null, szDescription, (uint*)null);
+                        return @this.CheckCounter(__pDesc_0, __pType_1, __pActiveCounters_2, szName, (uint*)null, szUnits, (uint*)null, szDescription, (uint*)null);
                     }
                 }
             }

@@ -36,7 +36,7 @@ namespace Windows.Win32.Graphics.Direct3D11 {
             fixed (uint* pDataSizeLocal = &pDataSize)
             fixed (global::System.Guid* guidLocal = &guid)
             {
-                this.GetPrivateData((global::System.Guid*)guidLocal, pDataSizeLocal, (void*)pDataLocal);
+                this.GetPrivateData(guidLocal, pDataSizeLocal, (void*)pDataLocal);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Windows.Win32.Graphics.Direct3D11 {
             fixed (byte* pDataLocal = &pData.GetPinnableReference())
             fixed (global::System.Guid* guidLocal = &guid)
             {
-                this.SetPrivateData((global::System.Guid*)guidLocal, (uint)pData.Length, (void*)pDataLocal);
+                this.SetPrivateData(guidLocal, (uint)pData.Length, (void*)pDataLocal);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Windows.Win32.Graphics.Direct3D11 {
         {
             fixed (global::System.Guid* guidLocal = &guid)
             {
-                this.SetPrivateDataInterface((global::System.Guid*)guidLocal, pData);
+                this.SetPrivateDataInterface(guidLocal, pData);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Windows.Win32.Graphics.Direct3D11 {
         {
             fixed (global::Windows.Win32.Graphics.Direct3D11.D3D11_SHADER_RESOURCE_VIEW_DESC* pDescLocal = &pDesc)
             {
-                this.GetDesc((global::Windows.Win32.Graphics.Direct3D11.D3D11_SHADER_RESOURCE_VIEW_DESC*)pDescLocal);
+                this.GetDesc(pDescLocal);
             }
         }
 
