@@ -14,7 +14,7 @@ internal static class CaptureErrors
         // 0x7FFFFFFF.
         return unchecked((uint)error.HResult) switch
         {
-            /// E_ACCESSDENIED
+            // E_ACCESSDENIED
             0x80070005 =>
                 "Windows blocks camera access. Turn on Settings › Privacy & security › Camera › Let desktop apps access your camera.",
 
