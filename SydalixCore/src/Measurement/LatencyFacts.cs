@@ -68,10 +68,8 @@ public static class LatencyAdvice
 
     public static IReadOnlyList<string> Advice(LatencyFacts facts)
     {
-        List<string> lines = [];
         // The lines follow the order of Issues: frame rate, then output, then refresh.
-        lines.AddRange(Issues(facts).Select(Text));
-        return new ReadOnlyCollection<string>(lines);
+        return new ReadOnlyCollection<string>([.. Issues(facts).Select(Text)]);
     }
 
     private static string Text(LatencyIssue issue) => issue switch

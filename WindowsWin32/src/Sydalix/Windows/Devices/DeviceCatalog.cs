@@ -26,15 +26,13 @@ public static partial class DeviceCatalog
         var devices = await DeviceInformation.FindAllAsync(
             DeviceInformation.GetAqsFilterFromDeviceClass(DeviceClass.VideoCapture),
             [ContainerIdKey, InstanceIdKey]);
-        var result = new List<DeviceInfo>();
-        result.AddRange(devices
+        return [.. devices
             .Where(device => device.IsEnabled)
             .Select(device => new DeviceInfo(
                 device.Id,
                 device.Name,
                 ContainerText(device),
-                VideoTransport(device))));
-        return result;
+                VideoTransport(device)))];
     }
 
     public static async Task<IReadOnlyList<DeviceInfo>> AudioInputsAsync(
@@ -44,8 +42,7 @@ public static partial class DeviceCatalog
         var devices = await DeviceInformation.FindAllAsync(
             DeviceInformation.GetAqsFilterFromDeviceClass(DeviceClass.AudioCapture),
             [ContainerIdKey]);
-        var result = new List<DeviceInfo>();
-        result.AddRange(devices
+        return [.. devices
             .Where(device => device.IsEnabled)
             .Select(device =>
             {
@@ -62,8 +59,7 @@ public static partial class DeviceCatalog
                         : DeviceTransport.Other);
                 return new DeviceInfo(
                     EndpointId(device.Id), device.Name, container, transport);
-            }));
-        return result;
+            })];
     }
 
     public static IReadOnlyList<VideoMode> Modes(DeviceInfo video)
